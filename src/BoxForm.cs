@@ -221,7 +221,7 @@ namespace InventoryAdmin
                 // Cell 5 is the hidden ID_Lab column and cell 3 is the hidden ID_Cupboard column.
                 // A NULL cupboard turns into "" through ToString, which marks the box as not in
                 // any cupboard.
-                cmbLab.SelectedValue = dgvBox.CurrentRow.Cells[5].Value.ToString();
+                cmbLab.SelectedValue = dgvBox.CurrentRow.Cells[5].Value;
                 if (cmbLab.SelectedValue != null)
                     loadCupboardsInLab((int)cmbLab.SelectedValue);
                 if (dgvBox.CurrentRow.Cells[3].Value.ToString() == "")
@@ -230,7 +230,7 @@ namespace InventoryAdmin
                     notCupboard.Checked = true;
                 }else
                 {
-                    cmbCupboard.SelectedValue = dgvBox.CurrentRow.Cells[3].Value.ToString();
+                    cmbCupboard.SelectedValue = dgvBox.CurrentRow.Cells[3].Value;
                     notCupboard.Checked = false;
                 }
             }

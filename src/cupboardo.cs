@@ -312,7 +312,7 @@ namespace InventoryAdmin
             {
                 tbCupboardName.Text = dgvCupboard.CurrentRow.Cells[1].Value.ToString();
                 // This matches by ID_Lab value, and column 2 is the hidden ID_Lab column.
-                cmbLab.SelectedValue = dgvCupboard.CurrentRow.Cells[2].Value.ToString();
+                cmbLab.SelectedValue = dgvCupboard.CurrentRow.Cells[2].Value;
 
             }
             catch (Exception)

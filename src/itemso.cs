@@ -189,7 +189,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbCupboard.SelectedValue = dgvItems.CurrentRow.Cells[13].Value.ToString();
+                    cmbCupboard.SelectedValue = dgvItems.CurrentRow.Cells[13].Value;
                     notCupboard.Checked = false;
                 }
 
@@ -213,7 +213,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbBox.SelectedValue = dgvItems.CurrentRow.Cells[11].Value.ToString();
+                    cmbBox.SelectedValue = dgvItems.CurrentRow.Cells[11].Value;
                     notBox.Checked = false;
                 }
 
@@ -238,7 +238,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbPacket.SelectedValue = dgvItems.CurrentRow.Cells[9].Value.ToString();
+                    cmbPacket.SelectedValue = dgvItems.CurrentRow.Cells[9].Value;
                     notPacket.Checked = false;
                 }
             }
@@ -414,7 +414,7 @@ namespace InventoryAdmin
                 numQuant.Value = Decimal.Parse(dgvItems.CurrentRow.Cells[3].Value.ToString());
                 tbLink.Text = dgvItems.CurrentRow.Cells[4].Value.ToString();
 
-                cmbCategory.SelectedValue = dgvItems.CurrentRow.Cells[5].Value.ToString();
+                cmbCategory.SelectedValue = dgvItems.CurrentRow.Cells[5].Value;
                 txNote.Text = dgvItems.CurrentRow.Cells[17].Value.ToString();
 
                 // For a NULL manufacturer the combo's table is emptied and the null box ticked,
@@ -426,11 +426,11 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbManufacturer.SelectedValue = dgvItems.CurrentRow.Cells[7].Value.ToString();
+                    cmbManufacturer.SelectedValue = dgvItems.CurrentRow.Cells[7].Value;
                     noManufacturer.Checked = false;
                 }
 
-                cmbLab.SelectedValue = dgvItems.CurrentRow.Cells[15].Value.ToString();
+                cmbLab.SelectedValue = dgvItems.CurrentRow.Cells[15].Value;
 
                 if (dgvItems.CurrentRow.Cells[13].Value.ToString() == "")
                 {
@@ -439,7 +439,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbCupboard.SelectedValue = dgvItems.CurrentRow.Cells[13].Value.ToString();
+                    cmbCupboard.SelectedValue = dgvItems.CurrentRow.Cells[13].Value;
                     notCupboard.Checked = false;
                 }
 
@@ -450,7 +450,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbBox.SelectedValue = dgvItems.CurrentRow.Cells[11].Value.ToString();
+                    cmbBox.SelectedValue = dgvItems.CurrentRow.Cells[11].Value;
                     notBox.Checked = false;
                 }
 
@@ -461,7 +461,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbPacket.SelectedValue = dgvItems.CurrentRow.Cells[9].Value.ToString();
+                    cmbPacket.SelectedValue = dgvItems.CurrentRow.Cells[9].Value;
                     notPacket.Checked = false;
                 }
             }

@@ -168,7 +168,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbCupboard.SelectedValue = dgvPacket.CurrentRow.Cells[5].Value.ToString();
+                    cmbCupboard.SelectedValue = dgvPacket.CurrentRow.Cells[5].Value;
                     notCupboard.Checked = false;
                 }
 
@@ -185,7 +185,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbBox.SelectedValue = dgvPacket.CurrentRow.Cells[3].Value.ToString();
+                    cmbBox.SelectedValue = dgvPacket.CurrentRow.Cells[3].Value;
                     notBox.Checked = false;
                 }
             }
@@ -311,7 +311,7 @@ namespace InventoryAdmin
 
                 tbPacketName.Text = dgvPacket.CurrentRow.Cells[1].Value.ToString();
                 tbPacketDescp.Text = dgvPacket.CurrentRow.Cells[2].Value.ToString();
-                cmbLab.SelectedValue = dgvPacket.CurrentRow.Cells[7].Value.ToString();
+                cmbLab.SelectedValue = dgvPacket.CurrentRow.Cells[7].Value;
                 if (dgvPacket.CurrentRow.Cells[5].Value.ToString() == "")
                 {
                     ((DataTable)cmbCupboard.DataSource).Clear();
@@ -319,7 +319,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbCupboard.SelectedValue = dgvPacket.CurrentRow.Cells[5].Value.ToString();
+                    cmbCupboard.SelectedValue = dgvPacket.CurrentRow.Cells[5].Value;
                     notCupboard.Checked = false;
                 }
 
@@ -330,7 +330,7 @@ namespace InventoryAdmin
                 }
                 else
                 {
-                    cmbBox.SelectedValue = dgvPacket.CurrentRow.Cells[3].Value.ToString();
+                    cmbBox.SelectedValue = dgvPacket.CurrentRow.Cells[3].Value;
                     notBox.Checked = false;
                 }
 
