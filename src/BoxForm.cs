@@ -123,7 +123,10 @@ namespace InventoryAdmin
                     loadCupboardsInLab((int)cmbLab.SelectedValue);
 
                 checkCupoardChange();
-                    
+                // The reloads above leave the row's cupboard unselected, so it is chosen again,
+                // as the packet and item panels do, and Update keeps it.
+                if (!notCupboard.Checked)
+                    cmbCupboard.SelectedValue = dgvBox.CurrentRow.Cells[3].Value;
             }
             else if (this.editBox.Text == "Update")
             {
