@@ -91,6 +91,10 @@ namespace InventoryAdmin
 
             loadAllCupboards();
 
+            // The grid chose its row before these lists were reloaded, so the row is shown again
+            // in them.
+            mainForm.BeginInvoke(new ThreadStart(() => thisForm.dgvLab_SelectionChanged(null, EventArgs.Empty)));
+
             // Runs last, after every queued step, so Refresh comes back only once the lists are
             // reloaded.
             mainForm.BeginInvoke(new ThreadStart(() => thisForm.refreshBox.Enabled = true));

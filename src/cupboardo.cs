@@ -159,6 +159,13 @@ namespace InventoryAdmin
                                thisForm.cmbLab.DataSource = data2; //set the dialog's datasource to the data
                            }));
             #endregion
+            // The grid chose its row before the lab list was reloaded, so the row is shown again
+            // in the reloaded list.
+            mainForm.BeginInvoke(new ThreadStart(
+                           delegate
+                           {
+                               thisForm.dgvCupboard_SelectionChanged(null, EventArgs.Empty); //show the chosen row again
+                           }));
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
                            {

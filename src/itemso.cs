@@ -133,13 +133,17 @@ namespace InventoryAdmin
 
             loadAllCupboards();
             loadAllBoxes();
+            loadCategories();
+            // The grid chose its row before these lists were reloaded, so the row is shown again
+            // in them; this also loads the manufacturers and packets, which only a row loads.
+            mainForm.BeginInvoke((ThreadStart)delegate {
+                thisForm.dgvItem_SelectionChanged(null, EventArgs.Empty);
+            });
             // Re-enables the button that refreshItems_Click disabled, once all loads have been
             // queued.
             mainForm.BeginInvoke((ThreadStart)delegate {
                 thisForm.refreshItems.Enabled = true;
             });
-            loadCategories();
-
         }
 
 

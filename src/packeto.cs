@@ -125,6 +125,13 @@ namespace InventoryAdmin
             loadAllCupboards();
             loadAllBoxes();
 
+            // The grid chose its row before these lists were reloaded, so the row is shown again
+            // in them.
+            mainForm.BeginInvoke(new ThreadStart(delegate ()
+            {
+                thisForm.dgvPacket_SelectionChanged(null, EventArgs.Empty);
+            }));
+
             mainForm.BeginInvoke(new ThreadStart(delegate ()
             {
                 thisForm.refreshPacket.Enabled = true;
