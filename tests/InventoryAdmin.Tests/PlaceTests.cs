@@ -1,0 +1,126 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace InventoryAdmin.Tests
+{
+    /// <summary>
+    /// Cupboards, boxes and packets: where each is placed, and the combos that offer the places.
+    /// </summary>
+    public class PlaceTests
+    {
+        const string Labs = "insert into lab (ID_Lab, Name) values (1, 'L1'), (2, 'L2'); " +
+            "insert into cupboard (ID_Cupboard, Name, ID_Lab) values (1, 'C1', 1), (2, 'C2', 2), (3, 'C3', 2); ";
+
+        [Fact]
+        public void AddMoveDeleteCupboard()
+        {
+            using (Session s = new Session())
+            {
+                Session.Exec("insert into lab (ID_Lab, Name) values (1, 'L1'), (2, 'L2')");
+                s.Tab("Cupboards");
+                s.Press("refreshCupboard", "refreshCupboard");
+                s.Press("addCupboard");
+                s.Find<TextBox>("tbCupboardName").Text = "Shelf";
+                s.Find<ComboBox>("cmbLab").SelectedValue = 2;
+                s.Press("addCupboard", "refreshCupboard");
+                Assert.Equal("Shelf|2", Session.Exec("select concat(Name, '|', ID_Lab) from cupboard"));
+
+                s.Choose("dgvCupboard", "Shelf");
+                Assert.Equal("L2", s.Find<ComboBox>("cmbLab").Text);
+                s.Press("editCupboard");
+                s.Find<ComboBox>("cmbLab").SelectedValue = 1;
+                s.Press("editCupboard", "refreshCupboard");
+                Assert.Equal("Shelf|1", Session.Exec("select concat(Name, '|', ID_Lab) from cupboard"));
+                // The refresh keeps the row chosen, and the reloaded list shows its new lab.
+                Assert.Equal("L1", s.Find<ComboBox>("cmbLab").Text);
+
+                s.AnswerYes("Delete Cupboard");
+                s.Press("deleteCupboard", "refreshCupboard");
+                Assert.Equal("0", Session.Exec("select count(*) from cupboard"));
+            }
+        }
+
+        [Fact]
+        public void AddModifyDeleteBox()
+        {
+            using (Session s = new Session())
+            {
+                Session.Exec(Labs);
+                s.Tab("Boxes");
+                s.Press("refreshBox", "refreshBox");
+                s.Press("addBox");
+                s.Find<TextBox>("tbBoxName").Text = "B1";
+                s.Find<ComboBox>("cmbLab").SelectedValue = 2;
+                Assert.Equal("C2,C3", s.Offers("cmbCupboard"));
+                s.Find<ComboBox>("cmbCupboard").SelectedValue = 3;
+                s.Press("addBox", "refreshBox");
+                Assert.Equal("B1|3|2", Session.Exec("select concat(Name, '|', ID_Cupboard, '|', ID_Lab) from box"));
+
+                s.Press("addBox");
+                s.Find<TextBox>("tbBoxName").Text = "Loose";
+                s.Find<ComboBox>("cmbLab").SelectedValue = 1;
+                s.Find<CheckBox>("notCupboard").Checked = true;
+                s.Press("addBox", "refreshBox");
+                Assert.Equal("NULL", Session.Exec("select ifnull(ID_Cupboard, 'NULL') from box where Name = 'Loose'"));
+
+                s.Choose("dgvBox", "B1");
+                Assert.Equal("L2", s.Find<ComboBox>("cmbLab").Text);
+                Assert.Equal("C3", s.Find<ComboBox>("cmbCupboard").Text);
+                s.Press("editBox");
+                s.Find<TextBox>("tbBoxName").Text = "B9";
+                s.Press("editBox", "refreshBox");
+                Assert.Equal("B9|3|2", Session.Exec("select concat(Name, '|', ID_Cupboard, '|', ID_Lab) from box where ID_Box = 1"));
+                Assert.Equal("C3", s.Find<ComboBox>("cmbCupboard").Text);
+
+                s.Choose("dgvBox", "B9");
+                s.AnswerYes("Delete Box");
+                s.Press("deleteBox", "refreshBox");
+                Assert.Equal("Loose", Session.Exec("select group_concat(Name) from box"));
+            }
+        }
+
+        [Fact]
+        public void AddModifyDeletePacket()
+        {
+            using (Session s = new Session())
+            {
+                Session.Exec(Labs + "insert into box (ID_Box, Name, ID_Cupboard, ID_Lab) values (1, 'B1', 3, 2), (2, 'B2', 3, 2), (3, 'B3', 2, 2), (4, 'Loose', null, 2)");
+                s.Tab("Packets");
+                s.Press("refreshPacket", "refreshPacket");
+                s.Press("addPacket");
+                s.Find<TextBox>("tbPacketName").Text = "P1";
+                s.Find<ComboBox>("cmbLab").SelectedValue = 2;
+                Assert.Equal("C2,C3", s.Offers("cmbCupboard"));
+                s.Find<ComboBox>("cmbCupboard").SelectedValue = 3;
+                Assert.Equal("B1,B2", s.Offers("cmbBox"));
+                s.Find<ComboBox>("cmbBox").SelectedValue = 2;
+                s.Press("addPacket", "refreshPacket");
+                Assert.Equal("P1|3|2|2", Session.Exec("select concat(Name, '|', ID_Cupboard, '|', ID_Box, '|', ID_Lab) from packet"));
+
+                s.Press("addPacket");
+                s.Find<TextBox>("tbPacketName").Text = "P2";
+                s.Find<ComboBox>("cmbLab").SelectedValue = 2;
+                s.Find<CheckBox>("notCupboard").Checked = true;
+                Assert.Equal("Loose", s.Offers("cmbBox"));
+                s.Find<CheckBox>("notBox").Checked = true;
+                s.Press("addPacket", "refreshPacket");
+                Assert.Equal("NULL|NULL", Session.Exec("select concat(ifnull(ID_Cupboard, 'NULL'), '|', ifnull(ID_Box, 'NULL')) from packet where Name = 'P2'"));
+
+                s.Choose("dgvPacket", "P1");
+                Assert.Equal("L2", s.Find<ComboBox>("cmbLab").Text);
+                Assert.Equal("C3", s.Find<ComboBox>("cmbCupboard").Text);
+                Assert.Equal("B2", s.Find<ComboBox>("cmbBox").Text);
+                s.Press("editPacket");
+                s.Find<TextBox>("tbPacketName").Text = "P9";
+                s.Press("editPacket", "refreshPacket");
+                Assert.Equal("P9|3|2|2", Session.Exec("select concat(Name, '|', ID_Cupboard, '|', ID_Box, '|', ID_Lab) from packet where ID_Packet = 1"));
+                Assert.Equal("B2", s.Find<ComboBox>("cmbBox").Text);
+
+                s.Choose("dgvPacket", "P9");
+                s.AnswerYes("Delete Packet");
+                s.Press("deletePacket", "refreshPacket");
+                Assert.Equal("P2", Session.Exec("select group_concat(Name) from packet"));
+            }
+        }
+    }
+}
