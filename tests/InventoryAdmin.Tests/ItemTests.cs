@@ -5,8 +5,7 @@ namespace InventoryAdmin.Tests
 {
     public class ItemTests
     {
-        const string Places = "insert into lab (ID_Lab, Name) values (1, 'L1'), (2, 'L2'); " +
-            "insert into cupboard (ID_Cupboard, Name, ID_Lab) values (1, 'C1', 1), (2, 'C2', 2), (3, 'C3', 2); " +
+        const string Places = PlaceTests.Labs +
             "insert into box (ID_Box, Name, ID_Cupboard, ID_Lab) values (1, 'B1', 3, 2), (2, 'B2', 3, 2); " +
             "insert into packet (ID_Packet, Name, ID_Cupboard, ID_Box, ID_Lab) values (1, 'P1', 3, 2, 2), (2, 'P2', 3, 1, 2); " +
             "insert into category (ID_Category, Name) values (1, 'Resistor'), (2, 'Capacitor'); " +

@@ -8,7 +8,7 @@ namespace InventoryAdmin.Tests
     /// </summary>
     public class PlaceTests
     {
-        const string Labs = "insert into lab (ID_Lab, Name) values (1, 'L1'), (2, 'L2'); " +
+        internal const string Labs = "insert into lab (ID_Lab, Name) values (1, 'L1'), (2, 'L2'); " +
             "insert into cupboard (ID_Cupboard, Name, ID_Lab) values (1, 'C1', 1), (2, 'C2', 2), (3, 'C3', 2); ";
 
         [Fact]
