@@ -78,7 +78,7 @@ namespace InventoryAdmin
             // Turned off so that filling a view table does not throw on typed-DataSet constraints.
             mainForm.Invoke(new ThreadStart(() => mainForm.inventory1DataSet1.EnforceConstraints = false));
             mainForm.Invoke(new ThreadStart(() => mainForm.BoxViewTableAdapter.Fill(mainForm.inventory1DataSet1.BoxView)));
-            mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.BoxView));
+            mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.BoxView.Copy()));
             mainForm.Invoke(new ThreadStart(() => thisForm.dgvBox.DataSource = data));
 
             mainForm.BeginInvoke(new ThreadStart(() => mainForm.labTableAdapter.Connection = conn));
@@ -86,7 +86,7 @@ namespace InventoryAdmin
             // These BeginInvoke calls are queued in order on the UI thread. data2 is a captured
             // variable, so it is set before the later call binds it to cmbLab.
             mainForm.BeginInvoke(new ThreadStart(() => mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab)));
-            mainForm.BeginInvoke(new ThreadStart(() => data2 = mainForm.inventory1DataSet1.lab));
+            mainForm.BeginInvoke(new ThreadStart(() => data2 = mainForm.inventory1DataSet1.lab.Copy()));
             mainForm.BeginInvoke(new ThreadStart(() => thisForm.cmbLab.DataSource = data2));
 
             loadAllCupboards();
@@ -283,7 +283,7 @@ namespace InventoryAdmin
             // A failed fill is swallowed, and the filter then runs on whatever the table already
             // holds.
             mainForm.Invoke(new ThreadStart(() => { try { mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView); }catch(Exception) {} }));
-            mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.CupboardView));
+            mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.CupboardView.Copy()));
             // Walks backward over the rows and marks each cupboard outside idLab as deleted. Item
             // 2 of a CupboardView row is compared with the lab id. Example: idLab 3 keeps only the
             // rows whose item 2 is 3.
@@ -300,7 +300,7 @@ namespace InventoryAdmin
             mainForm.BeginInvoke(new ThreadStart(() => mainForm.CupboardViewTableAdapter.Connection = conn));
             mainForm.Invoke(new ThreadStart(() => mainForm.inventory1DataSet1.EnforceConstraints = false));
             mainForm.Invoke(new ThreadStart(() => mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView)));
-            mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.CupboardView));
+            mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.CupboardView.Copy()));
             mainForm.Invoke(new ThreadStart(() => thisForm.cmbCupboard.DataSource = data));
             } catch (Exception) { }
         }

@@ -82,7 +82,7 @@ namespace InventoryAdmin
             // Each queued delegate runs later on the UI thread in posting order, so the grid is
             // bound only after the fill has replaced the lab table; this thread never waits for
             // them.
-            mainForm.BeginInvoke(new ThreadStart(delegate { data = mainForm.inventory1DataSet1.lab; }));
+            mainForm.BeginInvoke(new ThreadStart(delegate { data = mainForm.inventory1DataSet1.lab.Copy(); }));
             mainForm.BeginInvoke(new ThreadStart(delegate { thisForm.dgvLab.DataSource = data; }));
             // Re-enables the refresh button that refreshLab_Click disabled, and only after the
             // grid has been rebound.

@@ -120,7 +120,7 @@ namespace InventoryAdmin
             mainForm.Invoke(new ThreadStart(
                            delegate
                            {
-                               data = mainForm.inventory1DataSet1.CupboardView; //assign data to the inventory1DataSet reference
+                               data = mainForm.inventory1DataSet1.CupboardView.Copy(); //assign data to a copy of the inventory1DataSet table
                            }));
 
             mainForm.Invoke(new ThreadStart(
@@ -151,7 +151,7 @@ namespace InventoryAdmin
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
                            {
-                               data2 = mainForm.inventory1DataSet1.lab; //assign data to the inventory1DataSet reference
+                               data2 = mainForm.inventory1DataSet1.lab.Copy(); //assign data to a copy of the inventory1DataSet table
                            }));
             mainForm.BeginInvoke(new ThreadStart(
                            delegate

@@ -105,7 +105,7 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTable = mainForm.inventory1DataSet1.ItemsView;
+                addTable = mainForm.inventory1DataSet1.ItemsView.Copy();
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -124,7 +124,7 @@ namespace InventoryAdmin
             });
 
             mainForm.BeginInvoke((ThreadStart)delegate {
-                dataLab = mainForm.inventory1DataSet1.lab;
+                dataLab = mainForm.inventory1DataSet1.lab.Copy();
             });
 
             mainForm.BeginInvoke((ThreadStart)delegate {
@@ -542,8 +542,8 @@ namespace InventoryAdmin
 
         /// <summary>
         /// Refills CupboardView from the database and then hides the rows of other labs. The combo
-        /// is bound to the dataset's own table, so each call starts from a fresh Fill. A failed
-        /// Fill is ignored and leaves the table as it was.
+        /// is bound to a copy of the dataset's table, made after a fresh Fill. A failed Fill is
+        /// ignored and the copy holds the table as it was.
         /// </summary>
         private void loadCupboardsInLab(int idLab)
         {
@@ -563,12 +563,12 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.CupboardView;
+                addTab = mainForm.inventory1DataSet1.CupboardView.Copy();
             });
 
             // Walks backwards so deleting a row cannot shift the index of a row not yet visited.
             // Rows loaded by Fill are only marked Deleted, which hides them from the combo's
-            // binding but leaves them in the table until the next Fill. Field 2 of a CupboardView
+            // binding but leaves them in the copy. Field 2 of a CupboardView
             // row is compared with the lab id as text, e.g. lab 3 keeps rows whose field 2 prints
             // as "3".
             for (int i = addTab.Rows.Count - 1; i >= 0; i--)
@@ -606,7 +606,7 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.CupboardView;
+                    addTab = mainForm.inventory1DataSet1.CupboardView.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
@@ -636,7 +636,7 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.BoxView;
+                addTab = mainForm.inventory1DataSet1.BoxView.Copy();
             });
 
             // Keeps only boxes whose field 3 matches the lab and whose field 2 is empty, i.e.
@@ -673,7 +673,7 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.BoxView;
+                addTab = mainForm.inventory1DataSet1.BoxView.Copy();
             });
 
             // Keeps only boxes whose field 2 equals the cupboard id, whatever their lab.
@@ -711,7 +711,7 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.BoxView;
+                    addTab = mainForm.inventory1DataSet1.BoxView.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
@@ -742,7 +742,7 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.category;
+                    addTab = mainForm.inventory1DataSet1.category.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
@@ -773,7 +773,7 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.manufacturer;
+                    addTab = mainForm.inventory1DataSet1.manufacturer.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
@@ -800,7 +800,7 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.PacketView;
+                addTab = mainForm.inventory1DataSet1.PacketView.Copy();
             });
 
             // Keeps only packets whose field 6 matches the lab while fields 2 and 4 are both
@@ -837,7 +837,7 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.PacketView;
+                addTab = mainForm.inventory1DataSet1.PacketView.Copy();
             });
 
             // Keeps packets whose field 2 is the cupboard and whose field 4 is empty, so packets
@@ -874,7 +874,7 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.PacketView;
+                addTab = mainForm.inventory1DataSet1.PacketView.Copy();
             });
 
             // Keeps only packets whose field 4 equals the box id.
@@ -912,7 +912,7 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.PacketView;
+                    addTab = mainForm.inventory1DataSet1.PacketView.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {

@@ -69,7 +69,7 @@ namespace InventoryAdmin
             mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.manufacturerTableAdapter.Fill(mainForm.inventory1DataSet1.manufacturer); }));
             // The fill is queued on the UI thread, so data is only read after this fill has run;
             // the posted delegates run in the order they were queued.
-            mainForm.BeginInvoke(new ThreadStart(delegate { data = mainForm.inventory1DataSet1.manufacturer; }));
+            mainForm.BeginInvoke(new ThreadStart(delegate { data = mainForm.inventory1DataSet1.manufacturer.Copy(); }));
             mainForm.BeginInvoke(new ThreadStart(delegate { thisForm.dgvManuf.DataSource = data; }));
             mainForm.BeginInvoke(new ThreadStart(delegate { thisForm.refreshManuf.Enabled = true; })); 
         }

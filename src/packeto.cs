@@ -92,7 +92,7 @@ namespace InventoryAdmin
             }));
 
             mainForm.Invoke(new ThreadStart(delegate () {
-                data = mainForm.inventory1DataSet1.PacketView;
+                data = mainForm.inventory1DataSet1.PacketView.Copy();
             }));
 
             mainForm.Invoke(new ThreadStart(delegate ()
@@ -113,7 +113,7 @@ namespace InventoryAdmin
             }));
 
             mainForm.BeginInvoke(new ThreadStart(delegate () {
-                data2 = mainForm.inventory1DataSet1.lab;
+                data2 = mainForm.inventory1DataSet1.lab.Copy();
             }));
 
             mainForm.BeginInvoke(new ThreadStart(delegate ()
@@ -418,7 +418,7 @@ namespace InventoryAdmin
             }));
 
             mainForm.Invoke(new ThreadStart(delegate () {
-                data = mainForm.inventory1DataSet1.CupboardView;
+                data = mainForm.inventory1DataSet1.CupboardView.Copy();
             }));
 
             int i;
@@ -464,7 +464,7 @@ namespace InventoryAdmin
             }));
 
             mainForm.Invoke(new ThreadStart(delegate () {
-                data = mainForm.inventory1DataSet1.CupboardView;
+                data = mainForm.inventory1DataSet1.CupboardView.Copy();
             }));
 
             mainForm.Invoke(new ThreadStart(delegate ()
@@ -500,7 +500,7 @@ namespace InventoryAdmin
             }));
 
             mainForm.Invoke(new ThreadStart(delegate () {
-                data = mainForm.inventory1DataSet1.BoxView;
+                data = mainForm.inventory1DataSet1.BoxView.Copy();
             }));
 
             int i;
@@ -552,7 +552,7 @@ namespace InventoryAdmin
             }));
 
             mainForm.Invoke(new ThreadStart(delegate () {
-                data = mainForm.inventory1DataSet1.BoxView;
+                data = mainForm.inventory1DataSet1.BoxView.Copy();
             }));
 
             int i;
@@ -597,7 +597,7 @@ namespace InventoryAdmin
                 }));
 
                 mainForm.Invoke(new ThreadStart(delegate () {
-                    data = mainForm.inventory1DataSet1.BoxView;
+                    data = mainForm.inventory1DataSet1.BoxView.Copy();
                 }));
 
                 mainForm.Invoke(new ThreadStart(delegate ()

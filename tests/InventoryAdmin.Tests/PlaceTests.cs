@@ -122,5 +122,26 @@ namespace InventoryAdmin.Tests
                 Assert.Equal("P2", Session.Exec("select group_concat(Name) from packet"));
             }
         }
+
+        [Fact]
+        public void PacketsAfterBoxesTab()
+        {
+            using (Session s = new Session())
+            {
+                Session.Exec(Labs + "insert into box (ID_Box, Name, ID_Cupboard, ID_Lab) values (1, 'B1', 3, 2), (2, 'Loose', null, 1); " +
+                    "insert into packet (ID_Packet, Name, ID_Cupboard, ID_Box, ID_Lab) values (1, 'P1', 3, 1, 2)");
+                s.Tab("Boxes");
+                s.Press("refreshBox", "refreshBox");
+                s.Tab("Packets");
+                s.Press("refreshPacket", "refreshPacket");
+                s.Press("editPacket");
+                s.Press("editPacket", "refreshPacket");
+                Assert.Equal("P1|3|1|2", Session.Exec("select concat_ws('|', Name, ID_Cupboard, ID_Box, ID_Lab) from packet"));
+
+                s.Press("addPacket");
+                s.Find<ComboBox>("cmbLab").SelectedValue = 1;
+                Assert.Equal("C1", s.Offers("cmbCupboard"));
+            }
+        }
     }
 }
