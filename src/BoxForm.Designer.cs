@@ -447,6 +447,7 @@ namespace InventoryAdmin
             this.iDBoxDataGridViewTextBoxColumn.HeaderText = "ID_Box";
             this.iDBoxDataGridViewTextBoxColumn.Name = "iDBoxDataGridViewTextBoxColumn";
             this.iDBoxDataGridViewTextBoxColumn.ReadOnly = true;
+            this.iDBoxDataGridViewTextBoxColumn.Visible = false;
             // 
             // descriptionDataGridViewTextBoxColumn
             // 
@@ -454,6 +455,7 @@ namespace InventoryAdmin
             this.descriptionDataGridViewTextBoxColumn.HeaderText = "Description";
             this.descriptionDataGridViewTextBoxColumn.Name = "descriptionDataGridViewTextBoxColumn";
             this.descriptionDataGridViewTextBoxColumn.ReadOnly = true;
+            this.descriptionDataGridViewTextBoxColumn.Visible = false;
             // 
             // iDCupboardDataGridViewTextBoxColumn
             // 
@@ -461,6 +463,7 @@ namespace InventoryAdmin
             this.iDCupboardDataGridViewTextBoxColumn.HeaderText = "ID_Cupboard";
             this.iDCupboardDataGridViewTextBoxColumn.Name = "iDCupboardDataGridViewTextBoxColumn";
             this.iDCupboardDataGridViewTextBoxColumn.ReadOnly = true;
+            this.iDCupboardDataGridViewTextBoxColumn.Visible = false;
             // 
             // iDLabDataGridViewTextBoxColumn
             // 
@@ -468,6 +471,7 @@ namespace InventoryAdmin
             this.iDLabDataGridViewTextBoxColumn.HeaderText = "ID_Lab";
             this.iDLabDataGridViewTextBoxColumn.Name = "iDLabDataGridViewTextBoxColumn";
             this.iDLabDataGridViewTextBoxColumn.ReadOnly = true;
+            this.iDLabDataGridViewTextBoxColumn.Visible = false;
             // 
             // boxNameDataGridViewTextBoxColumn
             // 
@@ -475,6 +479,7 @@ namespace InventoryAdmin
             this.boxNameDataGridViewTextBoxColumn.HeaderText = "BoxName";
             this.boxNameDataGridViewTextBoxColumn.Name = "boxNameDataGridViewTextBoxColumn";
             this.boxNameDataGridViewTextBoxColumn.ReadOnly = true;
+            this.boxNameDataGridViewTextBoxColumn.Visible = false;
             // 
             // cupboardDataGridViewTextBoxColumn
             // 
@@ -482,6 +487,7 @@ namespace InventoryAdmin
             this.cupboardDataGridViewTextBoxColumn.HeaderText = "Cupboard";
             this.cupboardDataGridViewTextBoxColumn.Name = "cupboardDataGridViewTextBoxColumn";
             this.cupboardDataGridViewTextBoxColumn.ReadOnly = true;
+            this.cupboardDataGridViewTextBoxColumn.Visible = false;
             // 
             // labDataGridViewTextBoxColumn
             // 
@@ -489,6 +495,7 @@ namespace InventoryAdmin
             this.labDataGridViewTextBoxColumn.HeaderText = "Lab";
             this.labDataGridViewTextBoxColumn.Name = "labDataGridViewTextBoxColumn";
             this.labDataGridViewTextBoxColumn.ReadOnly = true;
+            this.labDataGridViewTextBoxColumn.Visible = false;
             // 
             // BoxForm
             // 

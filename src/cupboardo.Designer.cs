@@ -253,6 +253,7 @@ namespace InventoryAdmin
             this.iDCupboardDataGridViewTextBoxColumn.HeaderText = "ID_Cupboard";
             this.iDCupboardDataGridViewTextBoxColumn.Name = "iDCupboardDataGridViewTextBoxColumn";
             this.iDCupboardDataGridViewTextBoxColumn.ReadOnly = true;
+            this.iDCupboardDataGridViewTextBoxColumn.Visible = false;
             // 
             // cupboardNameDataGridViewTextBoxColumn
             // 
@@ -260,6 +261,7 @@ namespace InventoryAdmin
             this.cupboardNameDataGridViewTextBoxColumn.HeaderText = "CupboardName";
             this.cupboardNameDataGridViewTextBoxColumn.Name = "cupboardNameDataGridViewTextBoxColumn";
             this.cupboardNameDataGridViewTextBoxColumn.ReadOnly = true;
+            this.cupboardNameDataGridViewTextBoxColumn.Visible = false;
             // 
             // iDLabDataGridViewTextBoxColumn
             // 
@@ -267,6 +269,7 @@ namespace InventoryAdmin
             this.iDLabDataGridViewTextBoxColumn.HeaderText = "ID_Lab";
             this.iDLabDataGridViewTextBoxColumn.Name = "iDLabDataGridViewTextBoxColumn";
             this.iDLabDataGridViewTextBoxColumn.ReadOnly = true;
+            this.iDLabDataGridViewTextBoxColumn.Visible = false;
             // 
             // labDataGridViewTextBoxColumn
             // 
@@ -274,6 +277,7 @@ namespace InventoryAdmin
             this.labDataGridViewTextBoxColumn.HeaderText = "Lab";
             this.labDataGridViewTextBoxColumn.Name = "labDataGridViewTextBoxColumn";
             this.labDataGridViewTextBoxColumn.ReadOnly = true;
+            this.labDataGridViewTextBoxColumn.Visible = false;
             // 
             // cupboardViewBindingSource
             // 

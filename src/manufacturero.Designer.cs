@@ -240,6 +240,7 @@ namespace InventoryAdmin
             this.iDManufacturerDataGridViewTextBoxColumn.HeaderText = "ID_Manufacturer";
             this.iDManufacturerDataGridViewTextBoxColumn.Name = "iDManufacturerDataGridViewTextBoxColumn";
             this.iDManufacturerDataGridViewTextBoxColumn.ReadOnly = true;
+            this.iDManufacturerDataGridViewTextBoxColumn.Visible = false;
             // 
             // manufNameDataGridViewTextBoxColumn
             // 
@@ -247,6 +248,7 @@ namespace InventoryAdmin
             this.manufNameDataGridViewTextBoxColumn.HeaderText = "ManufName";
             this.manufNameDataGridViewTextBoxColumn.Name = "manufNameDataGridViewTextBoxColumn";
             this.manufNameDataGridViewTextBoxColumn.ReadOnly = true;
+            this.manufNameDataGridViewTextBoxColumn.Visible = false;
             // 
             // linkDataGridViewTextBoxColumn
             // 
@@ -254,6 +256,7 @@ namespace InventoryAdmin
             this.linkDataGridViewTextBoxColumn.HeaderText = "Link";
             this.linkDataGridViewTextBoxColumn.Name = "linkDataGridViewTextBoxColumn";
             this.linkDataGridViewTextBoxColumn.ReadOnly = true;
+            this.linkDataGridViewTextBoxColumn.Visible = false;
             // 
             // ID_Manufacturer
             // 
