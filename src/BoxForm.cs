@@ -53,7 +53,7 @@ namespace InventoryAdmin
                 conn.Open();
                 mainForm.BeginInvoke(new ThreadStart(() => mainForm.infoMsg.Text = "Successfully connected!"));
             }
-            catch (MySqlException e)
+            catch (Exception e)
             {
                 mainForm.BeginInvoke(new ThreadStart(() => mainForm.infoMsg.Text = e.Message));
             }
@@ -77,7 +77,8 @@ namespace InventoryAdmin
 
             // Turned off so that filling a view table does not throw on typed-DataSet constraints.
             mainForm.Invoke(new ThreadStart(() => mainForm.inventory1DataSet1.EnforceConstraints = false));
-            mainForm.Invoke(new ThreadStart(() => mainForm.BoxViewTableAdapter.Fill(mainForm.inventory1DataSet1.BoxView)));
+            // A failed fill shows its error, and the steps below still run, so Refresh comes back.
+            mainForm.Invoke(new ThreadStart(() => { try { mainForm.BoxViewTableAdapter.Fill(mainForm.inventory1DataSet1.BoxView); } catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; } }));
             mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.BoxView.Copy()));
             mainForm.Invoke(new ThreadStart(() => thisForm.dgvBox.DataSource = data));
 
@@ -85,7 +86,7 @@ namespace InventoryAdmin
             DataTable data2 = new DataTable();
             // These BeginInvoke calls are queued in order on the UI thread. data2 is a captured
             // variable, so it is set before the later call binds it to cmbLab.
-            mainForm.BeginInvoke(new ThreadStart(() => mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab)));
+            mainForm.BeginInvoke(new ThreadStart(() => { try { mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab); } catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; } }));
             mainForm.BeginInvoke(new ThreadStart(() => data2 = mainForm.inventory1DataSet1.lab.Copy()));
             mainForm.BeginInvoke(new ThreadStart(() => thisForm.cmbLab.DataSource = data2));
 
@@ -118,6 +119,8 @@ namespace InventoryAdmin
             // and addBox reads "Cancel" while a modify is in progress.
             if (this.editBox.Text == "Modify")
             {
+                if (dgvBox.CurrentRow == null)
+                    return;
                 this.editBox.Text = "Update";
                 this.addBox.Text = "Cancel";
                 this.groupBox.Enabled = true;
@@ -156,7 +159,7 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@id", dgvBox.CurrentRow.Cells[0].Value.ToString());
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception) { }
+                catch (Exception ex) { mainForm.infoMsg.AppendText(ex.Message); }
 
                 refreshBox.PerformClick();
             }
@@ -204,7 +207,7 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@lab", cmbLab.SelectedValue ?? DBNull.Value);
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception) { }
+                catch (Exception ex) { mainForm.infoMsg.AppendText(ex.Message); }
 
                 refreshBox.PerformClick();
             }
@@ -246,7 +249,9 @@ namespace InventoryAdmin
 
         private void deleteBox_Click(object sender, EventArgs e)
         {
-            // Assumes a current row. The name comes from cell 1, BoxName.
+            if (dgvBox.CurrentRow == null)
+                return;
+            // The name comes from cell 1, BoxName.
             DialogResult dialogResult = MessageBox.Show("Are you sure you want to delete " + dgvBox.CurrentRow.Cells[1].Value.ToString() + "?", "Delete Box", MessageBoxButtons.YesNo);
             if (dialogResult == DialogResult.Yes)
             {
@@ -268,9 +273,9 @@ namespace InventoryAdmin
         private void cmbLab_SelectedValueChanged(object sender, EventArgs e)
         {
             // Guards against events fired during designer binding, before setMainForm has run. It
-            // reloads cupboards only while the edit group is enabled.
+            // reloads cupboards only while the edit group is enabled and the box may stand in one.
             if(mainForm!=null)
-                if(groupBox.Enabled)
+                if(groupBox.Enabled && !notCupboard.Checked)
                     if(cmbLab.SelectedValue!=null)
                     loadCupboardsInLab((int)cmbLab.SelectedValue);
         }
@@ -278,11 +283,11 @@ namespace InventoryAdmin
         private void loadCupboardsInLab(int idLab)
         {
             DataTable data = new DataTable();
-            mainForm.BeginInvoke(new ThreadStart(() => mainForm.CupboardViewTableAdapter.Connection = conn));
+            mainForm.Invoke(new ThreadStart(() => mainForm.CupboardViewTableAdapter.Connection = conn));
             mainForm.Invoke(new ThreadStart(() => mainForm.inventory1DataSet1.EnforceConstraints = false));
-            // A failed fill is swallowed, and the filter then runs on whatever the table already
-            // holds.
-            mainForm.Invoke(new ThreadStart(() => { try { mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView); }catch(Exception) {} }));
+            // A failed fill shows its error, and the filter then runs on whatever the table
+            // already holds.
+            mainForm.Invoke(new ThreadStart(() => { try { mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView); }catch(Exception ex) { mainForm.infoMsg.Text = ex.Message; } }));
             mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.CupboardView.Copy()));
             // Walks backward over the rows and marks each cupboard outside idLab as deleted. Item
             // 2 of a CupboardView row is compared with the lab id. Example: idLab 3 keeps only the
@@ -297,12 +302,12 @@ namespace InventoryAdmin
         {
             try { 
             DataTable data = new DataTable();
-            mainForm.BeginInvoke(new ThreadStart(() => mainForm.CupboardViewTableAdapter.Connection = conn));
+            mainForm.Invoke(new ThreadStart(() => mainForm.CupboardViewTableAdapter.Connection = conn));
             mainForm.Invoke(new ThreadStart(() => mainForm.inventory1DataSet1.EnforceConstraints = false));
             mainForm.Invoke(new ThreadStart(() => mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView)));
             mainForm.Invoke(new ThreadStart(() => data = mainForm.inventory1DataSet1.CupboardView.Copy()));
             mainForm.Invoke(new ThreadStart(() => thisForm.cmbCupboard.DataSource = data));
-            } catch (Exception) { }
+            } catch (Exception ex) { mainForm.BeginInvoke(new ThreadStart(() => mainForm.infoMsg.Text = ex.GetBaseException().Message)); }
         }
 
         private void notCupboard_CheckedChanged(object sender, EventArgs e)
@@ -323,8 +328,8 @@ namespace InventoryAdmin
             }
             else
             {
-                // The cast needs a selected lab. A null SelectedValue throws here.
-                loadCupboardsInLab((int)cmbLab.SelectedValue);
+                if (cmbLab.SelectedValue != null)
+                    loadCupboardsInLab((int)cmbLab.SelectedValue);
                 cmbCupboard.Enabled = true;
             }
         }

@@ -53,7 +53,7 @@ namespace InventoryAdmin
                 conn.Open();
                 mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.infoMsg.Text = "Successfully connected!"; }));
             }
-            catch (MySqlException e)
+            catch (Exception e)
             {
                 mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.infoMsg.Text = e.Message; }));
             }
@@ -76,9 +76,9 @@ namespace InventoryAdmin
             mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.labTableAdapter.Connection = conn; }));
             DataTable data = new DataTable();
             // Constraints are turned off before the fill, so rows that break the dataset schema
-            // can still load.
+            // can still load. A failed fill shows its error.
             mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.inventory1DataSet1.EnforceConstraints = false; }));
-            mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab); }));
+            mainForm.BeginInvoke(new ThreadStart(delegate { try { mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab); } catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; } }));
             // Each queued delegate runs later on the UI thread in posting order, so the grid is
             // bound only after the fill has replaced the lab table; this thread never waits for
             // them.
@@ -134,8 +134,9 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@id", dgvLab.CurrentRow.Cells[0].Value.ToString());
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    mainForm.infoMsg.AppendText(ex.Message);
                 }
 
                 // The grid is reloaded from the database even when the update failed.
@@ -188,8 +189,9 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@description", tb_labDescp.Text);
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    mainForm.infoMsg.AppendText(ex.Message);
                 }
 
                 refreshLab.PerformClick();

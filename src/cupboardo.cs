@@ -65,7 +65,7 @@ namespace InventoryAdmin
                         mainForm.infoMsg.Text = "Successfully connected!";
                     }));
             }
-            catch (MySqlException e)                                //if there was a problem, show the error message
+            catch (Exception e)                                     //if there was a problem, show the error message
             {
 
 
@@ -115,7 +115,14 @@ namespace InventoryAdmin
             mainForm.Invoke(new ThreadStart(
                            delegate
                            {
-                               mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView); //clear and refill adapter with information
+                               try
+                               {
+                                   mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView); //clear and refill adapter with information
+                               }
+                               catch (Exception ex)
+                               {
+                                   mainForm.infoMsg.Text = ex.Message; //show the error; the steps below still run
+                               }
                            }));
             mainForm.Invoke(new ThreadStart(
                            delegate
@@ -146,7 +153,14 @@ namespace InventoryAdmin
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
                            {
-                               mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab); //clear and refill adapter with information
+                               try
+                               {
+                                   mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab); //clear and refill adapter with information
+                               }
+                               catch (Exception ex)
+                               {
+                                   mainForm.infoMsg.Text = ex.Message; //show the error
+                               }
                            }));
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
@@ -236,11 +250,12 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@ID_Cupboard", dgvCupboard.CurrentRow.Cells[0].Value.ToString());
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    mainForm.infoMsg.AppendText(ex.Message);
                 }
                 // Reloads from the database, so the grid shows what was actually stored, including
-                // after a failed query whose error is discarded.
+                // after a failed query whose error is shown.
                 refreshCupboard.PerformClick();
             }
             else if (editCupboard.Text == "Cancel")
@@ -293,8 +308,9 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@ID_Lab", cmbLab.SelectedValue);
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    mainForm.infoMsg.AppendText(ex.Message);
                 }
                 refreshCupboard.PerformClick();
             }
@@ -335,6 +351,10 @@ namespace InventoryAdmin
         /// </summary>
         private void deleteCupboard_Click(object sender, EventArgs e)
         {
+            if (dgvCupboard.CurrentRow == null)
+            {
+                return;
+            }
             DialogResult result = MessageBox.Show("Are you sure you want to delete " + dgvCupboard.CurrentRow.Cells[1].Value.ToString() + "?", "Delete Cupboard", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {

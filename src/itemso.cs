@@ -64,7 +64,7 @@ namespace InventoryAdmin
                 });
 
             }
-            catch (MySql.Data.MySqlClient.MySqlException e)
+            catch (Exception e)
             {
                 mainForm.BeginInvoke((ThreadStart)delegate
                 {
@@ -100,8 +100,11 @@ namespace InventoryAdmin
                 mainForm.inventory1DataSet1.EnforceConstraints = false;
             });
 
+            // A failed fill shows its error, and the steps below still run, so Refresh comes back.
             mainForm.Invoke((ThreadStart)delegate {
-                mainForm.itemsViewTableAdapter.Fill(mainForm.inventory1DataSet1.ItemsView);
+                try {
+                    mainForm.itemsViewTableAdapter.Fill(mainForm.inventory1DataSet1.ItemsView);
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -120,7 +123,9 @@ namespace InventoryAdmin
             DataTable dataLab = new DataTable();
 
             mainForm.BeginInvoke((ThreadStart)delegate {
-                mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab);
+                try {
+                    mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab);
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.BeginInvoke((ThreadStart)delegate {
@@ -168,6 +173,8 @@ namespace InventoryAdmin
             // edit
             if (editItem.Text == "Modify")
             {
+                if (dgvItems.CurrentRow == null)
+                    return;
                 editItem.Text = "Update";
                 addItem.Text = "Cancel";
                 groupLab.Enabled = true;
@@ -203,10 +210,9 @@ namespace InventoryAdmin
                 {
                     loadBoxesInCupboard((int)cmbCupboard.SelectedValue);
                 }
-                else
+                else if (cmbLab.SelectedValue != null)
                 {
-                    // The cast unboxes SelectedValue as int, so ID_Lab must load as an int column
-                    // and a lab must be selected.
+                    // The cast unboxes SelectedValue as int, so ID_Lab must load as an int column.
                     loadBoxesInLab((int)cmbLab.SelectedValue);
                 }
 
@@ -230,7 +236,7 @@ namespace InventoryAdmin
                 {
                     loadPacketsInCupboard((int)cmbCupboard.SelectedValue);
                 }
-                else
+                else if (cmbLab.SelectedValue != null)
                 {
                     loadPacketsInLab((int)cmbLab.SelectedValue);
                 }
@@ -292,7 +298,7 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@id", dgvItems.CurrentRow.Cells[0].Value.ToString());
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { mainForm.infoMsg.AppendText(ex.Message); }
 
                 // PerformClick runs the refresh on a background task, so the grid reloads after
                 // this handler returns.
@@ -373,7 +379,7 @@ namespace InventoryAdmin
                     // ID is not in the column list, so the database must assign it.
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { mainForm.infoMsg.AppendText(ex.Message); }
 
                 //reload list
                 refreshItems.PerformClick();
@@ -473,12 +479,14 @@ namespace InventoryAdmin
         }
 
         /// <summary>
-        /// Deletes the grid's current row by ID after a Yes/No prompt. Unlike add and update, a
+        /// Deletes the grid's current row by ID after a Yes/No prompt. As with add and update, a
         /// failure is appended to the main form's message box, and the grid is refreshed either
         /// way.
         /// </summary>
         private void deleteItem_Click(object sender, EventArgs e)
         {
+            if (dgvItems.CurrentRow == null)
+                return;
             DialogResult result = MessageBox.Show("Are you sure you want to delete " + dgvItems.CurrentRow.Cells[1].Value.ToString() + "?", "Delete Item", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
@@ -527,28 +535,31 @@ namespace InventoryAdmin
 
                 if (!notPacket.Checked)
                 {
-                    if (cmbCupboard.SelectedValue != null)
+                    if (cmbBox.SelectedValue != null)
                     {
-                        loadBoxesInCupboard((int)cmbCupboard.SelectedValue);
+                        loadPacketsInBox((int)cmbBox.SelectedValue);
+                    }
+                    else if (cmbCupboard.SelectedValue != null)
+                    {
+                        loadPacketsInCupboard((int)cmbCupboard.SelectedValue);
                     }
                     else
                     {
-                        loadBoxesInLab((int)cmbLab.SelectedValue);
+                        loadPacketsInLab((int)cmbLab.SelectedValue);
                     }
-                    loadPacketsInLab((int)cmbLab.SelectedValue);
                 }
             }
         }
 
         /// <summary>
         /// Refills CupboardView from the database and then hides the rows of other labs. The combo
-        /// is bound to a copy of the dataset's table, made after a fresh Fill. A failed Fill is
-        /// ignored and the copy holds the table as it was.
+        /// is bound to a copy of the dataset's table, made after a fresh Fill. A failed Fill shows
+        /// its error and the copy holds the table as it was.
         /// </summary>
         private void loadCupboardsInLab(int idLab)
         {
             DataTable addTab = new DataTable();
-            mainForm.BeginInvoke((ThreadStart)delegate {
+            mainForm.Invoke((ThreadStart)delegate {
                 mainForm.CupboardViewTableAdapter.Connection = conn;
             });
 
@@ -559,7 +570,7 @@ namespace InventoryAdmin
             mainForm.Invoke((ThreadStart)delegate {
                 try {
                     mainForm.CupboardViewTableAdapter.Fill(mainForm.inventory1DataSet1.CupboardView);
-                }catch (Exception) { }
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -586,14 +597,14 @@ namespace InventoryAdmin
 
         /// <summary>
         /// Shows every cupboard without filtering. Being static, it works on thisForm rather than
-        /// on the instance, and any failure is ignored.
+        /// on the instance, and any failure shows its error.
         /// </summary>
         static private void loadAllCupboards()
         {
             try
             {
                 DataTable addTab = new DataTable();
-                mainForm.BeginInvoke((ThreadStart)delegate {
+                mainForm.Invoke((ThreadStart)delegate {
                     mainForm.CupboardViewTableAdapter.Connection = conn;
                 });
 
@@ -612,7 +623,7 @@ namespace InventoryAdmin
                 mainForm.Invoke((ThreadStart)delegate {
                     thisForm.cmbCupboard.DataSource = addTab;
                 });
-            }catch (Exception ex) { }
+            }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
 
         /// <summary>
@@ -621,7 +632,7 @@ namespace InventoryAdmin
         private void loadBoxesInLab(int idLab)
         {
             DataTable addTab = new DataTable();
-            mainForm.BeginInvoke((ThreadStart)delegate {
+            mainForm.Invoke((ThreadStart)delegate {
                 mainForm.BoxViewTableAdapter.Connection = conn;
             });
 
@@ -632,7 +643,7 @@ namespace InventoryAdmin
             mainForm.Invoke((ThreadStart)delegate {
                 try {
                     mainForm.BoxViewTableAdapter.Fill(mainForm.inventory1DataSet1.BoxView);
-                }catch (Exception) { }
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -657,7 +668,7 @@ namespace InventoryAdmin
         private void loadBoxesInCupboard(int idCupboard)
         {
             DataTable addTab = new DataTable();
-            mainForm.BeginInvoke((ThreadStart)delegate {
+            mainForm.Invoke((ThreadStart)delegate {
                 mainForm.BoxViewTableAdapter.Connection = conn;
             });
 
@@ -669,7 +680,7 @@ namespace InventoryAdmin
                 try 
                 { 
                     mainForm.BoxViewTableAdapter.Fill(mainForm.inventory1DataSet1.BoxView);
-                }catch (Exception) { }
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -698,7 +709,7 @@ namespace InventoryAdmin
             try
             {
                 DataTable addTab = new DataTable();
-                mainForm.BeginInvoke((ThreadStart)delegate {
+                mainForm.Invoke((ThreadStart)delegate {
                     mainForm.BoxViewTableAdapter.Connection = conn;
                 });
 
@@ -717,7 +728,7 @@ namespace InventoryAdmin
                 mainForm.Invoke((ThreadStart)delegate {
                     thisForm.cmbBox.DataSource = addTab;
                 });
-            }catch (Exception ex) { }
+            }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
 
 
@@ -729,7 +740,7 @@ namespace InventoryAdmin
             try
             {
                 DataTable addTab = new DataTable();
-                mainForm.BeginInvoke((ThreadStart)delegate {
+                mainForm.Invoke((ThreadStart)delegate {
                     mainForm.categoryTableAdapter.Connection = conn;
                 });
 
@@ -748,7 +759,7 @@ namespace InventoryAdmin
                 mainForm.Invoke((ThreadStart)delegate {
                     thisForm.cmbCategory.DataSource = addTab;
                 });
-            }catch (Exception) { }
+            }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
 
         /// <summary>
@@ -760,7 +771,7 @@ namespace InventoryAdmin
             try
             {
                 DataTable addTab = new DataTable();
-                mainForm.BeginInvoke((ThreadStart)delegate {
+                mainForm.Invoke((ThreadStart)delegate {
                     mainForm.manufacturerTableAdapter.Connection = conn;
                 });
 
@@ -779,13 +790,13 @@ namespace InventoryAdmin
                 mainForm.Invoke((ThreadStart)delegate {
                     thisForm.cmbManufacturer.DataSource = addTab;
                 });
-            }catch (Exception) { }
+            }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
 
         private void loadPacketsInLab(int idLab)
         {
             DataTable addTab = new DataTable();
-            mainForm.BeginInvoke((ThreadStart)delegate {
+            mainForm.Invoke((ThreadStart)delegate {
                 mainForm.PacketViewTableAdapter.Connection = conn;
             });
 
@@ -796,7 +807,7 @@ namespace InventoryAdmin
             mainForm.Invoke((ThreadStart)delegate {
                 try { 
                     mainForm.PacketViewTableAdapter.Fill(mainForm.inventory1DataSet1.PacketView);
-                }catch (Exception) { }
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -821,7 +832,7 @@ namespace InventoryAdmin
         private void loadPacketsInCupboard(int idCupboard)
         {
             DataTable addTab = new DataTable();
-            mainForm.BeginInvoke((ThreadStart)delegate {
+            mainForm.Invoke((ThreadStart)delegate {
                 mainForm.PacketViewTableAdapter.Connection = conn;
             });
 
@@ -833,7 +844,7 @@ namespace InventoryAdmin
                 try
                 {
                     mainForm.PacketViewTableAdapter.Fill(mainForm.inventory1DataSet1.PacketView);
-                }catch (Exception ex) { }
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -858,7 +869,7 @@ namespace InventoryAdmin
         private void loadPacketsInBox(int idBox)
         {
             DataTable addTab = new DataTable();
-            mainForm.BeginInvoke((ThreadStart)delegate {
+            mainForm.Invoke((ThreadStart)delegate {
                 mainForm.PacketViewTableAdapter.Connection = conn;
             });
 
@@ -870,7 +881,7 @@ namespace InventoryAdmin
                 try
                 {
                     mainForm.PacketViewTableAdapter.Fill(mainForm.inventory1DataSet1.PacketView);
-                }catch (Exception ex) { }
+                }catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; }
             });
 
             mainForm.Invoke((ThreadStart)delegate {
@@ -899,7 +910,7 @@ namespace InventoryAdmin
             try
             {
                 DataTable addTab = new DataTable();
-                mainForm.BeginInvoke((ThreadStart)delegate {
+                mainForm.Invoke((ThreadStart)delegate {
                     mainForm.PacketViewTableAdapter.Connection = conn;
                 });
 
@@ -918,7 +929,7 @@ namespace InventoryAdmin
                 mainForm.Invoke((ThreadStart)delegate {
                     thisForm.cmbPacket.DataSource = addTab;
                 });
-            }catch (Exception ex) { }
+            }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
 
         /// <summary>
@@ -965,12 +976,13 @@ namespace InventoryAdmin
             {
                 cmbCupboard.Enabled = false;
                 ((DataTable)cmbCupboard.DataSource).Clear();
-                loadBoxesInLab((int)cmbLab.SelectedValue);
+                if (!notBox.Checked)
+                    loadBoxesInLab((int)cmbLab.SelectedValue);
             }
             else
             {
                 loadCupboardsInLab((int)cmbLab.SelectedValue);
-                if(!notBox.Checked)
+                if(!notBox.Checked && cmbCupboard.SelectedValue != null)
                     loadBoxesInCupboard((int)cmbCupboard.SelectedValue);
                 cmbCupboard.Enabled = true;
             }

@@ -48,7 +48,7 @@ namespace InventoryAdmin
                 conn.Open();
                 mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.infoMsg.Text = "Successfully connected!"; }));
             }
-            catch (MySqlException e)
+            catch (Exception e)
             {
                 mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.infoMsg.Text = e.Message; }));
             }
@@ -64,9 +64,9 @@ namespace InventoryAdmin
             mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.manufacturerTableAdapter.Connection = conn; }));
             DataTable data = new DataTable();
             // Constraints are turned off before the fill so that rows the typed dataset would
-            // reject still load into the grid.
+            // reject still load into the grid. A failed fill shows its error.
             mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.inventory1DataSet1.EnforceConstraints = false; }));
-            mainForm.BeginInvoke(new ThreadStart(delegate { mainForm.manufacturerTableAdapter.Fill(mainForm.inventory1DataSet1.manufacturer); }));
+            mainForm.BeginInvoke(new ThreadStart(delegate { try { mainForm.manufacturerTableAdapter.Fill(mainForm.inventory1DataSet1.manufacturer); } catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; } }));
             // The fill is queued on the UI thread, so data is only read after this fill has run;
             // the posted delegates run in the order they were queued.
             mainForm.BeginInvoke(new ThreadStart(delegate { data = mainForm.inventory1DataSet1.manufacturer.Copy(); }));
@@ -114,7 +114,7 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@id", dgvManuf.CurrentRow.Cells[0].Value.ToString());
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception) { }
+                catch (Exception ex) { mainForm.infoMsg.AppendText(ex.Message); }
                 refreshManuf.PerformClick();
             }
             else if (editManuf.Text == "Cancel")
@@ -159,7 +159,7 @@ namespace InventoryAdmin
                     cmd.Parameters.AddWithValue("@link", tbManufDescp.Text);
                     cmd.ExecuteNonQuery();
                 }
-                catch (Exception) { }
+                catch (Exception ex) { mainForm.infoMsg.AppendText(ex.Message); }
                 refreshManuf.PerformClick();
             }
             else if (addManuf.Text == "Cancel")

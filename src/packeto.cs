@@ -57,7 +57,7 @@ namespace InventoryAdmin
                 mainForm.BeginInvoke(new ThreadStart(() => { mainForm.infoMsg.Text = "Successfully connected!"; }));
 
             }
-            catch (MySqlException e)
+            catch (Exception e)
             {
                 // If Open fails, conn still holds the new, unopened connection, and the error text
                 // is shown instead of the success message.
@@ -87,8 +87,16 @@ namespace InventoryAdmin
                 mainForm.inventory1DataSet1.EnforceConstraints = false;
             }));
 
+            // A failed fill shows its error, and the steps below still run, so Refresh comes back.
             mainForm.Invoke(new ThreadStart(delegate () {
-                mainForm.PacketViewTableAdapter.Fill(mainForm.inventory1DataSet1.PacketView);
+                try
+                {
+                    mainForm.PacketViewTableAdapter.Fill(mainForm.inventory1DataSet1.PacketView);
+                }
+                catch (Exception ex)
+                {
+                    mainForm.infoMsg.Text = ex.Message;
+                }
             }));
 
             mainForm.Invoke(new ThreadStart(delegate () {
@@ -109,7 +117,14 @@ namespace InventoryAdmin
             DataTable data2 = new DataTable();
 
             mainForm.BeginInvoke(new ThreadStart(delegate () {
-                mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab);
+                try
+                {
+                    mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab);
+                }
+                catch (Exception ex)
+                {
+                    mainForm.infoMsg.Text = ex.Message;
+                }
             }));
 
             mainForm.BeginInvoke(new ThreadStart(delegate () {
@@ -157,6 +172,8 @@ namespace InventoryAdmin
             // mode.
             if (editPacket.Text == "Modify")
             {
+                if (dgvPacket.CurrentRow == null)
+                    return;
                 editPacket.Text = "Update";
                 addPacket.Text = "Cancel";
                 groupPacket.Enabled = true;
@@ -183,7 +200,7 @@ namespace InventoryAdmin
                 // narrowed to the boxes standing directly in the lab.
                 if (cmbCupboard.SelectedValue != null)
                     loadBoxesInCupboard((int)cmbCupboard.SelectedValue);
-                else
+                else if (cmbLab.SelectedValue != null)
                     loadBoxesInLab((int)cmbLab.SelectedValue);
                 if (dgvPacket.CurrentRow.Cells[3].Value.ToString() == "")
                 {
@@ -228,6 +245,7 @@ namespace InventoryAdmin
                 }
                 catch (Exception ex)
                 {
+                    mainForm.infoMsg.AppendText(ex.Message);
                 }
 
                 // Refreshing reloads the grid and lookups so the row just written appears.
@@ -286,6 +304,7 @@ namespace InventoryAdmin
                 }
                 catch (Exception ex)
                 {
+                    mainForm.infoMsg.AppendText(ex.Message);
                 }
 
                 // The grid is reloaded after the insert so the new row and its generated ID
@@ -350,6 +369,8 @@ namespace InventoryAdmin
 
         private void deletePacket_Click(object sender, EventArgs e)
         {
+            if (dgvPacket.CurrentRow == null)
+                return;
             // The confirmation names the packet from column 1 of the current row.
             DialogResult result = MessageBox.Show("Are you sure you want to delete " + dgvPacket.CurrentRow.Cells[1].Value.ToString() + "?",
                 "Delete Packet", MessageBoxButtons.YesNo);
@@ -399,7 +420,7 @@ namespace InventoryAdmin
         {
             DataTable data = new DataTable();
 
-            mainForm.BeginInvoke(new ThreadStart(delegate () {
+            mainForm.Invoke(new ThreadStart(delegate () {
                 mainForm.CupboardViewTableAdapter.Connection = conn;
             }));
 
@@ -414,6 +435,7 @@ namespace InventoryAdmin
                 }
                 catch (Exception ex)
                 {
+                    mainForm.infoMsg.Text = ex.Message;
                 }
             }));
 
@@ -474,6 +496,7 @@ namespace InventoryAdmin
         }
         catch (Exception ex)
         {
+            mainForm.BeginInvoke(new ThreadStart(delegate () { mainForm.infoMsg.Text = ex.GetBaseException().Message; }));
         }
 }
 
@@ -481,7 +504,7 @@ namespace InventoryAdmin
         {
             DataTable data = new DataTable();
 
-            mainForm.BeginInvoke(new ThreadStart(delegate () {
+            mainForm.Invoke(new ThreadStart(delegate () {
                 mainForm.BoxViewTableAdapter.Connection = conn;
             }));
 
@@ -496,6 +519,7 @@ namespace InventoryAdmin
                 }
                 catch (Exception ex)
                 {
+                    mainForm.infoMsg.Text = ex.Message;
                 }
             }));
 
@@ -533,7 +557,7 @@ namespace InventoryAdmin
         {
             DataTable data = new DataTable();
 
-            mainForm.BeginInvoke(new ThreadStart(delegate () {
+            mainForm.Invoke(new ThreadStart(delegate () {
                 mainForm.BoxViewTableAdapter.Connection = conn;
             }));
 
@@ -548,6 +572,7 @@ namespace InventoryAdmin
                 }
                 catch (Exception ex)
                 {
+                    mainForm.infoMsg.Text = ex.Message;
                 }
             }));
 
@@ -607,6 +632,7 @@ namespace InventoryAdmin
             }
             catch (Exception ex)
             {
+                mainForm.BeginInvoke(new ThreadStart(delegate () { mainForm.infoMsg.Text = ex.GetBaseException().Message; }));
             }
         }
 
@@ -643,12 +669,13 @@ namespace InventoryAdmin
                 cmbCupboard.Enabled = false;
                 ((DataTable)cmbCupboard.DataSource).Clear();
                 // Without a cupboard, the only choices left are boxes placed directly in the lab.
-                loadBoxesInLab((int)cmbLab.SelectedValue);
+                if (!notBox.Checked)
+                    loadBoxesInLab((int)cmbLab.SelectedValue);
             }
             else
             {
                 loadCupboardsinLab((int)cmbLab.SelectedValue);
-                if (!notBox.Checked)
+                if (!notBox.Checked && cmbCupboard.SelectedValue != null)
                 {
                     loadBoxesInCupboard((int)cmbCupboard.SelectedValue);
                 }

@@ -24,6 +24,7 @@ namespace InventoryAdmin.Tests
                 s.Find<ComboBox>("cmbLab").SelectedValue = 2;
                 s.Press("addCupboard", "refreshCupboard");
                 Assert.Equal("Shelf|2", Session.Exec("select concat(Name, '|', ID_Lab) from cupboard"));
+                Assert.Equal("ID_Cupboard,Name,Lab", s.Headers("dgvCupboard"));
 
                 s.Choose("dgvCupboard", "Shelf");
                 Assert.Equal("L2", s.Find<ComboBox>("cmbLab").Text);
@@ -60,8 +61,10 @@ namespace InventoryAdmin.Tests
                 s.Find<TextBox>("tbBoxName").Text = "Loose";
                 s.Find<ComboBox>("cmbLab").SelectedValue = 1;
                 s.Find<CheckBox>("notCupboard").Checked = true;
+                s.Find<ComboBox>("cmbLab").SelectedValue = 2;
                 s.Press("addBox", "refreshBox");
-                Assert.Equal("NULL", Session.Exec("select ifnull(ID_Cupboard, 'NULL') from box where Name = 'Loose'"));
+                Assert.Equal("NULL|2", Session.Exec("select concat(ifnull(ID_Cupboard, 'NULL'), '|', ID_Lab) from box where Name = 'Loose'"));
+                Assert.Equal("ID_Box,Name,Description,Cupboard,Lab", s.Headers("dgvBox"));
 
                 s.Choose("dgvBox", "B1");
                 Assert.Equal("L2", s.Find<ComboBox>("cmbLab").Text);
@@ -84,7 +87,8 @@ namespace InventoryAdmin.Tests
         {
             using (Session s = new Session())
             {
-                Session.Exec(Labs + "insert into box (ID_Box, Name, ID_Cupboard, ID_Lab) values (1, 'B1', 3, 2), (2, 'B2', 3, 2), (3, 'B3', 2, 2), (4, 'Loose', null, 2)");
+                Session.Exec(Labs + "insert into box (ID_Box, Name, ID_Cupboard, ID_Lab) values (1, 'B1', 3, 2), (2, 'B2', 3, 2), (3, 'B3', 2, 2), (4, 'Loose', null, 2); " +
+                    "insert into lab (ID_Lab, Name) values (3, 'L3')");
                 s.Tab("Packets");
                 s.Press("refreshPacket", "refreshPacket");
                 s.Press("addPacket");
@@ -106,6 +110,30 @@ namespace InventoryAdmin.Tests
                 s.Press("addPacket", "refreshPacket");
                 Assert.Equal("NULL|NULL", Session.Exec("select concat(ifnull(ID_Cupboard, 'NULL'), '|', ifnull(ID_Box, 'NULL')) from packet where Name = 'P2'"));
 
+                // Not in a box, then not in a cupboard: the lab's loose boxes are not offered.
+                s.Press("addPacket");
+                s.Find<TextBox>("tbPacketName").Text = "P3";
+                s.Find<ComboBox>("cmbLab").SelectedValue = 2;
+                s.Find<CheckBox>("notBox").Checked = true;
+                s.Find<CheckBox>("notCupboard").Checked = true;
+                s.Press("addPacket", "refreshPacket");
+                Assert.Equal("NULL|NULL", Session.Exec("select concat(ifnull(ID_Cupboard, 'NULL'), '|', ifnull(ID_Box, 'NULL')) from packet where Name = 'P3'"));
+
+                // A lab with no cupboards: unticking 'not in Cupboard' leaves the list empty.
+                s.Press("addPacket");
+                s.Find<ComboBox>("cmbLab").SelectedValue = 3;
+                s.Find<CheckBox>("notCupboard").Checked = true;
+                s.Find<CheckBox>("notCupboard").Checked = false;
+                Assert.Equal("", s.Offers("cmbCupboard"));
+                s.Press("editPacket");
+
+                // A packet with no lab, cupboard or box can be modified.
+                Session.Exec("insert into packet (ID_Packet, Name) values (9, 'P0')");
+                s.Press("refreshPacket", "refreshPacket");
+                s.Choose("dgvPacket", "P0");
+                s.Press("editPacket");
+                s.Press("addPacket");
+
                 s.Choose("dgvPacket", "P1");
                 Assert.Equal("L2", s.Find<ComboBox>("cmbLab").Text);
                 Assert.Equal("C3", s.Find<ComboBox>("cmbCupboard").Text);
@@ -119,7 +147,7 @@ namespace InventoryAdmin.Tests
                 s.Choose("dgvPacket", "P9");
                 s.AnswerYes("Delete Packet");
                 s.Press("deletePacket", "refreshPacket");
-                Assert.Equal("P2", Session.Exec("select group_concat(Name) from packet"));
+                Assert.Equal("P0,P2,P3", Session.Exec("select group_concat(Name order by Name) from packet"));
             }
         }
 

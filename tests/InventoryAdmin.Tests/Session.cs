@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -106,6 +107,22 @@ namespace InventoryAdmin.Tests
         public int Rows(string grid)
         {
             return Find<DataGridView>(grid).Rows.Count;
+        }
+
+        /// <summary>
+        /// The header texts of the grid's visible columns, joined by commas.
+        /// </summary>
+        public string Headers(string grid)
+        {
+            List<string> texts = new List<string>();
+            foreach (DataGridViewColumn column in Find<DataGridView>(grid).Columns)
+            {
+                if (column.Visible)
+                {
+                    texts.Add(column.HeaderText);
+                }
+            }
+            return string.Join(",", texts);
         }
 
         /// <summary>
