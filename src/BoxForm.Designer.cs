@@ -314,7 +314,7 @@ namespace InventoryAdmin
             this.dgvBox.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBox.Size = new System.Drawing.Size(613, 380);
             this.dgvBox.TabIndex = 2;
-            this.dgvBox.SelectionChanged += new System.EventHandler(this.dgvLab_SelectionChanged);
+            this.dgvBox.SelectionChanged += new System.EventHandler(this.dgvBox_SelectionChanged);
             // 
             // dataGridViewTextBoxColumn2
             // 

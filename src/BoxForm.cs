@@ -94,7 +94,7 @@ namespace InventoryAdmin
 
             // The grid chose its row before these lists were reloaded, so the row is shown again
             // in them.
-            mainForm.BeginInvoke(new ThreadStart(() => thisForm.dgvLab_SelectionChanged(null, EventArgs.Empty)));
+            mainForm.BeginInvoke(new ThreadStart(() => thisForm.dgvBox_SelectionChanged(null, EventArgs.Empty)));
 
             // Runs last, after every queued step, so Refresh comes back only once the lists are
             // reloaded.
@@ -109,8 +109,8 @@ namespace InventoryAdmin
         private void refreshBox_Click(object sender, EventArgs e)
         {
             this.refreshBox.Enabled = false;
-            Task manipulateData = new Task(listBoxes);
-            manipulateData.Start();
+            Task listTask = new Task(listBoxes);
+            listTask.Start();
         }
 
         private void editBox_Click(object sender, EventArgs e)
@@ -129,7 +129,7 @@ namespace InventoryAdmin
                 if (cmbLab.SelectedValue != null)
                     loadCupboardsInLab((int)cmbLab.SelectedValue);
 
-                checkCupoardChange();
+                checkCupboardChange();
                 // The reloads above leave the row's cupboard unselected, so it is chosen again,
                 // as the packet and item panels do, and Update keeps it.
                 if (!notCupboard.Checked)
@@ -222,7 +222,7 @@ namespace InventoryAdmin
             }
         }
 
-        private void dgvLab_SelectionChanged(object sender, EventArgs e)
+        private void dgvBox_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
@@ -316,10 +316,10 @@ namespace InventoryAdmin
             // cupboard reload.
             if (mainForm != null)
                 if (groupBox.Enabled)
-                    checkCupoardChange();
+                    checkCupboardChange();
         }
 
-        private void checkCupoardChange()
+        private void checkCupboardChange()
         {
             if (notCupboard.Checked)
             {
