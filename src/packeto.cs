@@ -181,7 +181,7 @@ namespace InventoryAdmin
                 dgvPacket.Enabled = false;
 
                 if (cmbLab.SelectedValue != null)
-                    loadCupboardsinLab((int)cmbLab.SelectedValue);
+                    loadCupboardsInLab((int)cmbLab.SelectedValue);
                 // The grid columns are counted including hidden ones: 0 ID_Packet, 1 Name, 2
                 // Description, 3 ID_Box, 5 ID_Cupboard, 7 ID_Lab. A NULL cell prints as "", which
                 // here means the packet has no cupboard.
@@ -224,7 +224,7 @@ namespace InventoryAdmin
                 try
                 {
                     MySqlCommand command = new MySqlCommand();
-                    string value = "update packet set " +
+                    string query = "update packet set " +
                         "Name = @name, " +
                         "Description = @description," +
                         "ID_Cupboard = @idCupboard," +
@@ -232,7 +232,7 @@ namespace InventoryAdmin
                         "ID_Lab = @idLab " +
                         "where ID_Packet = @idPacket";
                     command.Connection = conn;
-                    command.CommandText = value;
+                    command.CommandText = query;
                     command.Parameters.AddWithValue("@name", tbPacketName.Text);
                     command.Parameters.AddWithValue("@description", tbPacketDescp.Text);
                     // An empty selection is sent as DBNull, so the column is stored as NULL rather
@@ -291,10 +291,10 @@ namespace InventoryAdmin
                 try
                 {
                     MySqlCommand command = new MySqlCommand();
-                    string value = "insert into packet (Name, Description, ID_Cupboard, ID_Box, ID_Lab) " +
+                    string query = "insert into packet (Name, Description, ID_Cupboard, ID_Box, ID_Lab) " +
                         "values(@name, @description, @idCupboard, @idBox, @idLab)";
                     command.Connection = conn;
-                    command.CommandText = value;
+                    command.CommandText = query;
                     command.Parameters.AddWithValue("@name", tbPacketName.Text);
                     command.Parameters.AddWithValue("@description", tbPacketDescp.Text);
                     command.Parameters.AddWithValue("@idCupboard", cmbCupboard.SelectedValue ?? DBNull.Value);
@@ -380,9 +380,9 @@ namespace InventoryAdmin
                 {
                     // Delete
                     MySqlCommand command = new MySqlCommand();
-                    string value = "delete from packet where ID_Packet = @idPacket";
+                    string query = "delete from packet where ID_Packet = @idPacket";
                     command.Connection = conn;
-                    command.CommandText = value;
+                    command.CommandText = query;
                     command.Parameters.AddWithValue("@idPacket", dgvPacket.CurrentRow.Cells[0].Value.ToString());
                     command.ExecuteNonQuery();
                 }
@@ -403,7 +403,7 @@ namespace InventoryAdmin
             if (mainForm!=null&&groupPacket.Enabled&&cmbLab.SelectedValue != null)
             {
                 if(!(notCupboard.Checked))
-                    loadCupboardsinLab((int)cmbLab.SelectedValue);
+                    loadCupboardsInLab((int)cmbLab.SelectedValue);
 
                 if (!(notBox.Checked))
                 {
@@ -416,7 +416,7 @@ namespace InventoryAdmin
             }
         }
 
-        private void loadCupboardsinLab(int idLab)
+        private void loadCupboardsInLab(int idLab)
         {
             DataTable data = new DataTable();
 
@@ -444,7 +444,6 @@ namespace InventoryAdmin
             }));
 
             int i;
-            String aux;
 
             // The loop walks backwards so that indexes stay valid if Delete removes a row from the
             // collection. Deleted rows are hidden from the bound combo. CupboardView column 2 is
@@ -452,11 +451,10 @@ namespace InventoryAdmin
             // "4".
             for (i =(data.Rows.Count-1); i >=0 ; i--)
             {
-                DataRow e = data.Rows[i];
-                aux = e.ItemArray[2].ToString();
-                if (aux != idLab.ToString())
+                DataRow row = data.Rows[i];
+                if (row.ItemArray[2].ToString() != idLab.ToString())
                 {
-                    e.Delete();
+                    row.Delete();
                 }
 
             }
@@ -528,7 +526,6 @@ namespace InventoryAdmin
             }));
 
             int i;
-            String aux, aux2;
 
             // In BoxView, column 3 is compared with the lab id and column 2 with the cupboard. A
             // box is kept only if it is in this lab and has no cupboard (its value prints as "").
@@ -536,12 +533,10 @@ namespace InventoryAdmin
             // cupboard "7" is deleted.
             for (i = (data.Rows.Count - 1); i >= 0; i--)
             {
-                DataRow e = data.Rows[i];
-                aux = e.ItemArray[3].ToString();
-                aux2 = e.ItemArray[2].ToString();
-                if (aux != idLab.ToString()||aux2!="")
+                DataRow row = data.Rows[i];
+                if (row.ItemArray[3].ToString() != idLab.ToString() || row.ItemArray[2].ToString() != "")
                 {
-                    e.Delete();
+                    row.Delete();
                 }
 
             }
@@ -581,17 +576,15 @@ namespace InventoryAdmin
             }));
 
             int i;
-            String aux;
 
             // Only boxes whose column 2 matches the cupboard id as text remain. Backwards
             // iteration keeps indexes valid while rows are deleted.
             for (i = (data.Rows.Count - 1); i >= 0; i--)
             {
-                DataRow e = data.Rows[i];
-                aux = e.ItemArray[2].ToString();
-                if (aux != idCupboard.ToString())
+                DataRow row = data.Rows[i];
+                if (row.ItemArray[2].ToString() != idCupboard.ToString())
                 {
-                    e.Delete();
+                    row.Delete();
                 }
 
             }
@@ -674,7 +667,7 @@ namespace InventoryAdmin
             }
             else
             {
-                loadCupboardsinLab((int)cmbLab.SelectedValue);
+                loadCupboardsInLab((int)cmbLab.SelectedValue);
                 if (!notBox.Checked && cmbCupboard.SelectedValue != null)
                 {
                     loadBoxesInCupboard((int)cmbCupboard.SelectedValue);
