@@ -142,7 +142,7 @@ namespace InventoryAdmin
             // The grid chose its row before these lists were reloaded, so the row is shown again
             // in them; this also loads the manufacturers and packets, which only a row loads.
             mainForm.BeginInvoke((ThreadStart)delegate {
-                thisForm.dgvItem_SelectionChanged(null, EventArgs.Empty);
+                thisForm.dgvItems_SelectionChanged(null, EventArgs.Empty);
             });
             // Re-enables the button that refreshItems_Click disabled, once all loads have been
             // queued.
@@ -401,7 +401,7 @@ namespace InventoryAdmin
         /// value can be selected. Every exception is caught, because this event also fires while
         /// the grid is rebinding and may have no current row.
         /// </summary>
-        private void dgvItem_SelectionChanged(object sender, EventArgs e)
+        private void dgvItems_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
@@ -1091,7 +1091,7 @@ namespace InventoryAdmin
         /// Shows only packets in the chosen box, and only while editing with the packet box
         /// unticked.
         /// </summary>
-        private void boxCombo_SelectedValueChanged(object sender, EventArgs e)
+        private void cmbBox_SelectedValueChanged(object sender, EventArgs e)
         {
             if (mainForm != null && groupLab.Enabled && cmbBox.SelectedValue != null && !notPacket.Checked)
                 loadPacketsInBox((int)cmbBox.SelectedValue);
@@ -1499,7 +1499,7 @@ namespace InventoryAdmin
             this.cmbBox.Size = new System.Drawing.Size(175, 21);
             this.cmbBox.TabIndex = 12;
             this.cmbBox.ValueMember = "ID_Box";
-            this.cmbBox.SelectedValueChanged += new System.EventHandler(this.boxCombo_SelectedValueChanged);
+            this.cmbBox.SelectedValueChanged += new System.EventHandler(this.cmbBox_SelectedValueChanged);
             // 
             // boxViewBindingSource1
             // 
@@ -1700,7 +1700,7 @@ namespace InventoryAdmin
             this.dgvItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvItems.Size = new System.Drawing.Size(613, 467);
             this.dgvItems.TabIndex = 2;
-            this.dgvItems.SelectionChanged += new System.EventHandler(this.dgvItem_SelectionChanged);
+            this.dgvItems.SelectionChanged += new System.EventHandler(this.dgvItems_SelectionChanged);
             // 
             // iDDataGridViewTextBoxColumn
             // 
