@@ -177,7 +177,7 @@ namespace InventoryAdmin
                     return;
                 editItem.Text = "Update";
                 addItem.Text = "Cancel";
-                groupLab.Enabled = true;
+                groupItem.Enabled = true;
                 refreshItems.Enabled = false;
                 dgvItems.Enabled = false;
 
@@ -256,7 +256,7 @@ namespace InventoryAdmin
             {
                 editItem.Text = "Modify";
                 addItem.Text = "Add";
-                groupLab.Enabled = false;
+                groupItem.Enabled = false;
                 refreshItems.Enabled = true;
                 dgvItems.Enabled = true;
 
@@ -307,7 +307,7 @@ namespace InventoryAdmin
             {
                 editItem.Text = "Modify";
                 addItem.Text = "Add";
-                groupLab.Enabled = false;
+                groupItem.Enabled = false;
                 refreshItems.Enabled = true;
                 dgvItems.Enabled = true;
                 loadAllCupboards();
@@ -334,7 +334,7 @@ namespace InventoryAdmin
                 numQuant.Value = 0;
                 tbLink.Text = "";
                 txNote.Text = "";
-                groupLab.Enabled = true;
+                groupItem.Enabled = true;
                 refreshItems.Enabled = false;
                 dgvItems.Enabled = false;
             }
@@ -342,7 +342,7 @@ namespace InventoryAdmin
             {
                 addItem.Text = "Add";
                 editItem.Text = "Modify";
-                groupLab.Enabled = false;
+                groupItem.Enabled = false;
                 refreshItems.Enabled = true;
                 dgvItems.Enabled = true;
 
@@ -387,7 +387,7 @@ namespace InventoryAdmin
             {
                 addItem.Text = "Add";
                 editItem.Text = "Modify";
-                groupLab.Enabled = false;
+                groupItem.Enabled = false;
                 refreshItems.Enabled = true;
                 dgvItems.Enabled = true;
             }
@@ -514,7 +514,7 @@ namespace InventoryAdmin
         /// </summary>
         private void cmbLab_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (mainForm != null && groupLab.Enabled && cmbLab.SelectedValue != null)
+            if (mainForm != null && groupItem.Enabled && cmbLab.SelectedValue != null)
             {
                 if (!notCupboard.Checked)
                 {
@@ -938,7 +938,7 @@ namespace InventoryAdmin
         /// </summary>
         private void cmbCupboard_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (mainForm != null && groupLab.Enabled && cmbCupboard.SelectedValue != null)
+            if (mainForm != null && groupItem.Enabled && cmbCupboard.SelectedValue != null)
             {
                 if (!notBox.Checked)
                 {
@@ -953,13 +953,13 @@ namespace InventoryAdmin
 
         private void notCupboard_CheckedChanged(object sender, EventArgs e)
         {
-            if (mainForm != null && groupLab.Enabled)
+            if (mainForm != null && groupItem.Enabled)
                 checkCupboardChange();
         }
 
         private void notBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (mainForm != null && groupLab.Enabled)
+            if (mainForm != null && groupItem.Enabled)
             {
                 checkBoxChange();
             }
@@ -1062,13 +1062,13 @@ namespace InventoryAdmin
 
         private void notPacket_CheckedChanged(object sender, EventArgs e)
         {
-            if (mainForm != null && groupLab.Enabled)
+            if (mainForm != null && groupItem.Enabled)
                 checkPacketChange();
         }
 
         private void noManufacturer_CheckedChanged(object sender, EventArgs e)
         {
-            if (mainForm != null && groupLab.Enabled)
+            if (mainForm != null && groupItem.Enabled)
                 checkManufacturerChange();
         }
 
@@ -1093,7 +1093,7 @@ namespace InventoryAdmin
         /// </summary>
         private void cmbBox_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (mainForm != null && groupLab.Enabled && cmbBox.SelectedValue != null && !notPacket.Checked)
+            if (mainForm != null && groupItem.Enabled && cmbBox.SelectedValue != null && !notPacket.Checked)
                 loadPacketsInBox((int)cmbBox.SelectedValue);
         }
 
@@ -1114,7 +1114,7 @@ namespace InventoryAdmin
         {
             this.components = new System.ComponentModel.Container();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.groupLab = new System.Windows.Forms.GroupBox();
+            this.groupItem = new System.Windows.Forms.GroupBox();
             this.txNote = new System.Windows.Forms.TextBox();
             this.label11 = new System.Windows.Forms.Label();
             this.noManufacturer = new System.Windows.Forms.CheckBox();
@@ -1196,7 +1196,7 @@ namespace InventoryAdmin
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
-            this.groupLab.SuspendLayout();
+            this.groupItem.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.packetViewBindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.inventory1DataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.manufacturerBindingSource1)).BeginInit();
@@ -1226,7 +1226,7 @@ namespace InventoryAdmin
             // 
             // splitContainer1.Panel1
             // 
-            this.splitContainer1.Panel1.Controls.Add(this.groupLab);
+            this.splitContainer1.Panel1.Controls.Add(this.groupItem);
             this.splitContainer1.Panel1.Controls.Add(this.editItem);
             this.splitContainer1.Panel1.Controls.Add(this.addItem);
             // 
@@ -1241,44 +1241,44 @@ namespace InventoryAdmin
             this.splitContainer1.SplitterDistance = 198;
             this.splitContainer1.TabIndex = 9;
             // 
-            // groupLab
+            // groupItem
             // 
-            this.groupLab.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.groupItem.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupLab.Controls.Add(this.txNote);
-            this.groupLab.Controls.Add(this.label11);
-            this.groupLab.Controls.Add(this.noManufacturer);
-            this.groupLab.Controls.Add(this.notPacket);
-            this.groupLab.Controls.Add(this.cmbPacket);
-            this.groupLab.Controls.Add(this.label9);
-            this.groupLab.Controls.Add(this.cmbManufacturer);
-            this.groupLab.Controls.Add(this.label8);
-            this.groupLab.Controls.Add(this.cmbCategory);
-            this.groupLab.Controls.Add(this.label5);
-            this.groupLab.Controls.Add(this.tbLink);
-            this.groupLab.Controls.Add(this.label4);
-            this.groupLab.Controls.Add(this.numQuant);
-            this.groupLab.Controls.Add(this.label3);
-            this.groupLab.Controls.Add(this.notBox);
-            this.groupLab.Controls.Add(this.notCupboard);
-            this.groupLab.Controls.Add(this.cmbBox);
-            this.groupLab.Controls.Add(this.label2);
-            this.groupLab.Controls.Add(this.cmbCupboard);
-            this.groupLab.Controls.Add(this.Cupboard);
-            this.groupLab.Controls.Add(this.tbPartNum);
-            this.groupLab.Controls.Add(this.label1);
-            this.groupLab.Controls.Add(this.cmbLab);
-            this.groupLab.Controls.Add(this.label7);
-            this.groupLab.Controls.Add(this.tbItemName);
-            this.groupLab.Controls.Add(this.label6);
-            this.groupLab.Enabled = false;
-            this.groupLab.Location = new System.Drawing.Point(3, 3);
-            this.groupLab.Name = "groupLab";
-            this.groupLab.Size = new System.Drawing.Size(192, 494);
-            this.groupLab.TabIndex = 5;
-            this.groupLab.TabStop = false;
-            this.groupLab.Text = "General";
+            this.groupItem.Controls.Add(this.txNote);
+            this.groupItem.Controls.Add(this.label11);
+            this.groupItem.Controls.Add(this.noManufacturer);
+            this.groupItem.Controls.Add(this.notPacket);
+            this.groupItem.Controls.Add(this.cmbPacket);
+            this.groupItem.Controls.Add(this.label9);
+            this.groupItem.Controls.Add(this.cmbManufacturer);
+            this.groupItem.Controls.Add(this.label8);
+            this.groupItem.Controls.Add(this.cmbCategory);
+            this.groupItem.Controls.Add(this.label5);
+            this.groupItem.Controls.Add(this.tbLink);
+            this.groupItem.Controls.Add(this.label4);
+            this.groupItem.Controls.Add(this.numQuant);
+            this.groupItem.Controls.Add(this.label3);
+            this.groupItem.Controls.Add(this.notBox);
+            this.groupItem.Controls.Add(this.notCupboard);
+            this.groupItem.Controls.Add(this.cmbBox);
+            this.groupItem.Controls.Add(this.label2);
+            this.groupItem.Controls.Add(this.cmbCupboard);
+            this.groupItem.Controls.Add(this.Cupboard);
+            this.groupItem.Controls.Add(this.tbPartNum);
+            this.groupItem.Controls.Add(this.label1);
+            this.groupItem.Controls.Add(this.cmbLab);
+            this.groupItem.Controls.Add(this.label7);
+            this.groupItem.Controls.Add(this.tbItemName);
+            this.groupItem.Controls.Add(this.label6);
+            this.groupItem.Enabled = false;
+            this.groupItem.Location = new System.Drawing.Point(3, 3);
+            this.groupItem.Name = "groupItem";
+            this.groupItem.Size = new System.Drawing.Size(192, 494);
+            this.groupItem.TabIndex = 5;
+            this.groupItem.TabStop = false;
+            this.groupItem.Text = "General";
             // 
             // txNote
             // 
@@ -1947,8 +1947,8 @@ namespace InventoryAdmin
             this.splitContainer1.Panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.splitContainer1.ResumeLayout(false);
-            this.groupLab.ResumeLayout(false);
-            this.groupLab.PerformLayout();
+            this.groupItem.ResumeLayout(false);
+            this.groupItem.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.packetViewBindingSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.inventory1DataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.manufacturerBindingSource1)).EndInit();
@@ -1973,7 +1973,7 @@ namespace InventoryAdmin
         #endregion
 
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private System.Windows.Forms.GroupBox groupLab;
+        private System.Windows.Forms.GroupBox groupItem;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TextBox tbItemName;
         private System.Windows.Forms.Label label6;

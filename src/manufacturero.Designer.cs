@@ -30,7 +30,7 @@ namespace InventoryAdmin
         {
             this.components = new System.ComponentModel.Container();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
-            this.groupLab = new System.Windows.Forms.GroupBox();
+            this.groupManuf = new System.Windows.Forms.GroupBox();
             this.tbManufDescp = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
             this.tbManufName = new System.Windows.Forms.TextBox();
@@ -55,7 +55,7 @@ namespace InventoryAdmin
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
-            this.groupLab.SuspendLayout();
+            this.groupManuf.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvManuf)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.labBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.inventory1DataSet)).BeginInit();
@@ -72,7 +72,7 @@ namespace InventoryAdmin
             // 
             // splitContainer1.Panel1
             // 
-            this.splitContainer1.Panel1.Controls.Add(this.groupLab);
+            this.splitContainer1.Panel1.Controls.Add(this.groupManuf);
             this.splitContainer1.Panel1.Controls.Add(this.editManuf);
             this.splitContainer1.Panel1.Controls.Add(this.addManuf);
             // 
@@ -85,22 +85,22 @@ namespace InventoryAdmin
             this.splitContainer1.SplitterDistance = 198;
             this.splitContainer1.TabIndex = 9;
             // 
-            // groupLab
+            // groupManuf
             // 
-            this.groupLab.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.groupManuf.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupLab.Controls.Add(this.tbManufDescp);
-            this.groupLab.Controls.Add(this.label7);
-            this.groupLab.Controls.Add(this.tbManufName);
-            this.groupLab.Controls.Add(this.label6);
-            this.groupLab.Enabled = false;
-            this.groupLab.Location = new System.Drawing.Point(3, 3);
-            this.groupLab.Name = "groupLab";
-            this.groupLab.Size = new System.Drawing.Size(192, 380);
-            this.groupLab.TabIndex = 5;
-            this.groupLab.TabStop = false;
-            this.groupLab.Text = "General";
+            this.groupManuf.Controls.Add(this.tbManufDescp);
+            this.groupManuf.Controls.Add(this.label7);
+            this.groupManuf.Controls.Add(this.tbManufName);
+            this.groupManuf.Controls.Add(this.label6);
+            this.groupManuf.Enabled = false;
+            this.groupManuf.Location = new System.Drawing.Point(3, 3);
+            this.groupManuf.Name = "groupManuf";
+            this.groupManuf.Size = new System.Drawing.Size(192, 380);
+            this.groupManuf.TabIndex = 5;
+            this.groupManuf.TabStop = false;
+            this.groupManuf.Text = "General";
             // 
             // tbManufDescp
             // 
@@ -290,8 +290,8 @@ namespace InventoryAdmin
             this.splitContainer1.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.splitContainer1.ResumeLayout(false);
-            this.groupLab.ResumeLayout(false);
-            this.groupLab.PerformLayout();
+            this.groupManuf.ResumeLayout(false);
+            this.groupManuf.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvManuf)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.labBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.inventory1DataSet)).EndInit();
@@ -303,7 +303,7 @@ namespace InventoryAdmin
         #endregion
 
         private System.Windows.Forms.SplitContainer splitContainer1;
-        private System.Windows.Forms.GroupBox groupLab;
+        private System.Windows.Forms.GroupBox groupManuf;
         private System.Windows.Forms.TextBox tbManufDescp;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TextBox tbManufName;

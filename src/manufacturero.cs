@@ -91,7 +91,7 @@ namespace InventoryAdmin
             {
                 editManuf.Text = "Update";
                 addManuf.Text = "Cancel";
-                groupLab.Enabled = true;
+                groupManuf.Enabled = true;
                 refreshManuf.Enabled = false;
                 dgvManuf.Enabled = false;
             }
@@ -99,7 +99,7 @@ namespace InventoryAdmin
             {
                 editManuf.Text = "Modify";
                 addManuf.Text = "Add";
-                groupLab.Enabled = false;
+                groupManuf.Enabled = false;
                 refreshManuf.Enabled = true;
                 dgvManuf.Enabled = true;
                 try
@@ -121,7 +121,7 @@ namespace InventoryAdmin
             {
                 editManuf.Text = "Modify";
                 addManuf.Text = "Add";
-                groupLab.Enabled = false;
+                groupManuf.Enabled = false;
                 refreshManuf.Enabled = true;
                 dgvManuf.Enabled = true;
             }
@@ -137,7 +137,7 @@ namespace InventoryAdmin
                 editManuf.Text = "Cancel";
                 tbManufName.Text = "";
                 tbManufDescp.Text = "";
-                groupLab.Enabled = true;
+                groupManuf.Enabled = true;
                 refreshManuf.Enabled = false;
                 dgvManuf.Enabled = false;
             }
@@ -145,7 +145,7 @@ namespace InventoryAdmin
             {
                 addManuf.Text = "Add";
                 editManuf.Text = "Modify";
-                groupLab.Enabled = false;
+                groupManuf.Enabled = false;
                 refreshManuf.Enabled = true;
                 dgvManuf.Enabled = true;
                 try
@@ -166,7 +166,7 @@ namespace InventoryAdmin
             {
                 addManuf.Text = "Add";
                 editManuf.Text = "Modify";
-                groupLab.Enabled = false;
+                groupManuf.Enabled = false;
                 refreshManuf.Enabled = true;
                 dgvManuf.Enabled = true;
             }
