@@ -31,7 +31,7 @@ namespace InventoryAdmin
             this.components = new System.ComponentModel.Container();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.groupManuf = new System.Windows.Forms.GroupBox();
-            this.tbManufDescp = new System.Windows.Forms.TextBox();
+            this.tbManufLink = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
             this.tbManufName = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -90,7 +90,7 @@ namespace InventoryAdmin
             this.groupManuf.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupManuf.Controls.Add(this.tbManufDescp);
+            this.groupManuf.Controls.Add(this.tbManufLink);
             this.groupManuf.Controls.Add(this.label7);
             this.groupManuf.Controls.Add(this.tbManufName);
             this.groupManuf.Controls.Add(this.label6);
@@ -102,16 +102,16 @@ namespace InventoryAdmin
             this.groupManuf.TabStop = false;
             this.groupManuf.Text = "General";
             // 
-            // tbManufDescp
+            // tbManufLink
             // 
-            this.tbManufDescp.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.tbManufLink.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.tbManufDescp.Location = new System.Drawing.Point(11, 83);
-            this.tbManufDescp.Multiline = true;
-            this.tbManufDescp.Name = "tbManufDescp";
-            this.tbManufDescp.Size = new System.Drawing.Size(175, 281);
-            this.tbManufDescp.TabIndex = 5;
+            this.tbManufLink.Location = new System.Drawing.Point(11, 83);
+            this.tbManufLink.Multiline = true;
+            this.tbManufLink.Name = "tbManufLink";
+            this.tbManufLink.Size = new System.Drawing.Size(175, 281);
+            this.tbManufLink.TabIndex = 5;
             // 
             // label7
             // 
@@ -304,7 +304,7 @@ namespace InventoryAdmin
 
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.GroupBox groupManuf;
-        private System.Windows.Forms.TextBox tbManufDescp;
+        private System.Windows.Forms.TextBox tbManufLink;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TextBox tbManufName;
         private System.Windows.Forms.Label label6;

@@ -109,7 +109,7 @@ namespace InventoryAdmin
                     string query = "update manufacturer set Name = @name, Link = @link where ID_Manufacturer = @id";
                     cmd.CommandText = query;
                     cmd.Parameters.AddWithValue("@name", tbManufName.Text);
-                    cmd.Parameters.AddWithValue("@link", tbManufDescp.Text);
+                    cmd.Parameters.AddWithValue("@link", tbManufLink.Text);
                     // Cell 0 is the ID_Manufacturer column, the first column in the grid.
                     cmd.Parameters.AddWithValue("@id", dgvManuf.CurrentRow.Cells[0].Value.ToString());
                     cmd.ExecuteNonQuery();
@@ -136,7 +136,7 @@ namespace InventoryAdmin
                 addManuf.Text = "Save";
                 editManuf.Text = "Cancel";
                 tbManufName.Text = "";
-                tbManufDescp.Text = "";
+                tbManufLink.Text = "";
                 groupManuf.Enabled = true;
                 refreshManuf.Enabled = false;
                 dgvManuf.Enabled = false;
@@ -156,7 +156,7 @@ namespace InventoryAdmin
                     string query = "insert into manufacturer (Name, Link) values(@name, @link)";
                     cmd.CommandText = query;
                     cmd.Parameters.AddWithValue("@name", tbManufName.Text);
-                    cmd.Parameters.AddWithValue("@link", tbManufDescp.Text);
+                    cmd.Parameters.AddWithValue("@link", tbManufLink.Text);
                     cmd.ExecuteNonQuery();
                 }
                 catch (Exception ex) { mainForm.infoMsg.AppendText(ex.Message); }
@@ -181,7 +181,7 @@ namespace InventoryAdmin
             try
             {
                 tbManufName.Text = dgvManuf.CurrentRow.Cells[1].Value.ToString();
-                tbManufDescp.Text = dgvManuf.CurrentRow.Cells[2].Value.ToString();
+                tbManufLink.Text = dgvManuf.CurrentRow.Cells[2].Value.ToString();
             }
             catch (Exception) { }
         }

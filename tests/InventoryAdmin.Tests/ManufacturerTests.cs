@@ -13,12 +13,12 @@ namespace InventoryAdmin.Tests
                 s.Tab("Manufacturers");
                 s.Press("addManuf");
                 s.Find<TextBox>("tbManufName").Text = "Acme";
-                s.Find<TextBox>("tbManufDescp").Text = "http://acme";
+                s.Find<TextBox>("tbManufLink").Text = "http://acme";
                 s.Press("addManuf", "refreshManuf");
                 Assert.Equal("Acme|http://acme", Session.Exec("select concat(Name, '|', Link) from manufacturer"));
 
                 s.Choose("dgvManuf", "Acme");
-                Assert.Equal("http://acme", s.Find<TextBox>("tbManufDescp").Text);
+                Assert.Equal("http://acme", s.Find<TextBox>("tbManufLink").Text);
                 s.Press("editManuf");
                 s.Find<TextBox>("tbManufName").Text = "Globex";
                 s.Press("editManuf", "refreshManuf");
