@@ -92,7 +92,7 @@ namespace InventoryAdmin
             mainForm.Invoke((ThreadStart)delegate {
                 mainForm.itemsViewTableAdapter.Connection = conn;
             });
-            DataTable addTable = new DataTable();
+            DataTable data = new DataTable();
 
             // Constraints are switched off so that filling the view tables does not throw when the
             // rows break keys or relations declared in the typed DataSet.
@@ -108,11 +108,11 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTable = mainForm.inventory1DataSet1.ItemsView.Copy();
+                data = mainForm.inventory1DataSet1.ItemsView.Copy();
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                thisForm.dgvItems.DataSource = addTable;
+                thisForm.dgvItems.DataSource = data;
             });
 
             // These lab steps are queued without waiting. The method goes on to load cupboards,
@@ -558,7 +558,7 @@ namespace InventoryAdmin
         /// </summary>
         private void loadCupboardsInLab(int idLab)
         {
-            DataTable addTab = new DataTable();
+            DataTable data = new DataTable();
             mainForm.Invoke((ThreadStart)delegate {
                 mainForm.CupboardViewTableAdapter.Connection = conn;
             });
@@ -574,7 +574,7 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.CupboardView.Copy();
+                data = mainForm.inventory1DataSet1.CupboardView.Copy();
             });
 
             // Walks backwards so deleting a row cannot shift the index of a row not yet visited.
@@ -582,16 +582,16 @@ namespace InventoryAdmin
             // binding but leaves them in the copy. Field 2 of a CupboardView
             // row is compared with the lab id as text, e.g. lab 3 keeps rows whose field 2 prints
             // as "3".
-            for (int i = addTab.Rows.Count - 1; i >= 0; i--)
+            for (int i = data.Rows.Count - 1; i >= 0; i--)
             {
-                if (addTab.Rows[i].ItemArray[2].ToString() != idLab.ToString())
+                if (data.Rows[i].ItemArray[2].ToString() != idLab.ToString())
                 {
-                    addTab.Rows[i].Delete();
+                    data.Rows[i].Delete();
                 }
             }
 
             mainForm.Invoke((ThreadStart)delegate {
-                thisForm.cmbCupboard.DataSource = addTab;
+                thisForm.cmbCupboard.DataSource = data;
             });
         }
 
@@ -603,7 +603,7 @@ namespace InventoryAdmin
         {
             try
             {
-                DataTable addTab = new DataTable();
+                DataTable data = new DataTable();
                 mainForm.Invoke((ThreadStart)delegate {
                     mainForm.CupboardViewTableAdapter.Connection = conn;
                 });
@@ -617,11 +617,11 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.CupboardView.Copy();
+                    data = mainForm.inventory1DataSet1.CupboardView.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    thisForm.cmbCupboard.DataSource = addTab;
+                    thisForm.cmbCupboard.DataSource = data;
                 });
             }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
@@ -631,7 +631,7 @@ namespace InventoryAdmin
         /// </summary>
         private void loadBoxesInLab(int idLab)
         {
-            DataTable addTab = new DataTable();
+            DataTable data = new DataTable();
             mainForm.Invoke((ThreadStart)delegate {
                 mainForm.BoxViewTableAdapter.Connection = conn;
             });
@@ -647,27 +647,27 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.BoxView.Copy();
+                data = mainForm.inventory1DataSet1.BoxView.Copy();
             });
 
             // Keeps only boxes whose field 3 matches the lab and whose field 2 is empty, i.e.
             // boxes standing directly in the lab and not in any cupboard.
-            for (int i = addTab.Rows.Count - 1; i >= 0; i--)
+            for (int i = data.Rows.Count - 1; i >= 0; i--)
             {
-                if (addTab.Rows[i].ItemArray[3].ToString() != idLab.ToString() || addTab.Rows[i].ItemArray[2].ToString() != "")
+                if (data.Rows[i].ItemArray[3].ToString() != idLab.ToString() || data.Rows[i].ItemArray[2].ToString() != "")
                 {
-                    addTab.Rows[i].Delete();
+                    data.Rows[i].Delete();
                 }
             }
 
             mainForm.Invoke((ThreadStart)delegate {
-                thisForm.cmbBox.DataSource = addTab;
+                thisForm.cmbBox.DataSource = data;
             });
         }
 
         private void loadBoxesInCupboard(int idCupboard)
         {
-            DataTable addTab = new DataTable();
+            DataTable data = new DataTable();
             mainForm.Invoke((ThreadStart)delegate {
                 mainForm.BoxViewTableAdapter.Connection = conn;
             });
@@ -684,20 +684,20 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.BoxView.Copy();
+                data = mainForm.inventory1DataSet1.BoxView.Copy();
             });
 
             // Keeps only boxes whose field 2 equals the cupboard id, whatever their lab.
-            for (int i = addTab.Rows.Count - 1; i >= 0; i--)
+            for (int i = data.Rows.Count - 1; i >= 0; i--)
             {
-                if (addTab.Rows[i].ItemArray[2].ToString() != idCupboard.ToString())
+                if (data.Rows[i].ItemArray[2].ToString() != idCupboard.ToString())
                 {
-                    addTab.Rows[i].Delete();
+                    data.Rows[i].Delete();
                 }
             }
 
             mainForm.Invoke((ThreadStart)delegate {
-                thisForm.cmbBox.DataSource = addTab;
+                thisForm.cmbBox.DataSource = data;
             });
         }
 
@@ -708,7 +708,7 @@ namespace InventoryAdmin
         {
             try
             {
-                DataTable addTab = new DataTable();
+                DataTable data = new DataTable();
                 mainForm.Invoke((ThreadStart)delegate {
                     mainForm.BoxViewTableAdapter.Connection = conn;
                 });
@@ -722,11 +722,11 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.BoxView.Copy();
+                    data = mainForm.inventory1DataSet1.BoxView.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    thisForm.cmbBox.DataSource = addTab;
+                    thisForm.cmbBox.DataSource = data;
                 });
             }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
@@ -739,7 +739,7 @@ namespace InventoryAdmin
         {
             try
             {
-                DataTable addTab = new DataTable();
+                DataTable data = new DataTable();
                 mainForm.Invoke((ThreadStart)delegate {
                     mainForm.categoryTableAdapter.Connection = conn;
                 });
@@ -753,11 +753,11 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.category.Copy();
+                    data = mainForm.inventory1DataSet1.category.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    thisForm.cmbCategory.DataSource = addTab;
+                    thisForm.cmbCategory.DataSource = data;
                 });
             }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
@@ -770,7 +770,7 @@ namespace InventoryAdmin
         {
             try
             {
-                DataTable addTab = new DataTable();
+                DataTable data = new DataTable();
                 mainForm.Invoke((ThreadStart)delegate {
                     mainForm.manufacturerTableAdapter.Connection = conn;
                 });
@@ -784,18 +784,18 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.manufacturer.Copy();
+                    data = mainForm.inventory1DataSet1.manufacturer.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    thisForm.cmbManufacturer.DataSource = addTab;
+                    thisForm.cmbManufacturer.DataSource = data;
                 });
             }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
 
         private void loadPacketsInLab(int idLab)
         {
-            DataTable addTab = new DataTable();
+            DataTable data = new DataTable();
             mainForm.Invoke((ThreadStart)delegate {
                 mainForm.PacketViewTableAdapter.Connection = conn;
             });
@@ -811,27 +811,27 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.PacketView.Copy();
+                data = mainForm.inventory1DataSet1.PacketView.Copy();
             });
 
             // Keeps only packets whose field 6 matches the lab while fields 2 and 4 are both
             // empty, i.e. packets lying loose in the lab, outside any cupboard or box.
-            for (int i = addTab.Rows.Count - 1; i >= 0; i--)
+            for (int i = data.Rows.Count - 1; i >= 0; i--)
             {
-                if (addTab.Rows[i].ItemArray[6].ToString() != idLab.ToString() || addTab.Rows[i].ItemArray[2].ToString() != "" || addTab.Rows[i].ItemArray[4].ToString() != "")
+                if (data.Rows[i].ItemArray[6].ToString() != idLab.ToString() || data.Rows[i].ItemArray[2].ToString() != "" || data.Rows[i].ItemArray[4].ToString() != "")
                 {
-                    addTab.Rows[i].Delete();
+                    data.Rows[i].Delete();
                 }
             }
 
             mainForm.Invoke((ThreadStart)delegate {
-                thisForm.cmbPacket.DataSource = addTab;
+                thisForm.cmbPacket.DataSource = data;
             });
         }
 
         private void loadPacketsInCupboard(int idCupboard)
         {
-            DataTable addTab = new DataTable();
+            DataTable data = new DataTable();
             mainForm.Invoke((ThreadStart)delegate {
                 mainForm.PacketViewTableAdapter.Connection = conn;
             });
@@ -848,27 +848,27 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.PacketView.Copy();
+                data = mainForm.inventory1DataSet1.PacketView.Copy();
             });
 
             // Keeps packets whose field 2 is the cupboard and whose field 4 is empty, so packets
             // inside a box in that cupboard are left out.
-            for (int i = addTab.Rows.Count - 1; i >= 0; i--)
+            for (int i = data.Rows.Count - 1; i >= 0; i--)
             {
-                if (addTab.Rows[i].ItemArray[2].ToString() != idCupboard.ToString() || addTab.Rows[i].ItemArray[4].ToString() != "")
+                if (data.Rows[i].ItemArray[2].ToString() != idCupboard.ToString() || data.Rows[i].ItemArray[4].ToString() != "")
                 {
-                    addTab.Rows[i].Delete();
+                    data.Rows[i].Delete();
                 }
             }
 
             mainForm.Invoke((ThreadStart)delegate {
-                thisForm.cmbPacket.DataSource = addTab;
+                thisForm.cmbPacket.DataSource = data;
             });
         }
 
         private void loadPacketsInBox(int idBox)
         {
-            DataTable addTab = new DataTable();
+            DataTable data = new DataTable();
             mainForm.Invoke((ThreadStart)delegate {
                 mainForm.PacketViewTableAdapter.Connection = conn;
             });
@@ -885,20 +885,20 @@ namespace InventoryAdmin
             });
 
             mainForm.Invoke((ThreadStart)delegate {
-                addTab = mainForm.inventory1DataSet1.PacketView.Copy();
+                data = mainForm.inventory1DataSet1.PacketView.Copy();
             });
 
             // Keeps only packets whose field 4 equals the box id.
-            for (int i = addTab.Rows.Count - 1; i >= 0; i--)
+            for (int i = data.Rows.Count - 1; i >= 0; i--)
             {
-                if (addTab.Rows[i].ItemArray[4].ToString() != idBox.ToString() )
+                if (data.Rows[i].ItemArray[4].ToString() != idBox.ToString() )
                 {
-                    addTab.Rows[i].Delete();
+                    data.Rows[i].Delete();
                 }
             }
 
             mainForm.Invoke((ThreadStart)delegate {
-                thisForm.cmbPacket.DataSource = addTab;
+                thisForm.cmbPacket.DataSource = data;
             });
         }
 
@@ -909,7 +909,7 @@ namespace InventoryAdmin
         {
             try
             {
-                DataTable addTab = new DataTable();
+                DataTable data = new DataTable();
                 mainForm.Invoke((ThreadStart)delegate {
                     mainForm.PacketViewTableAdapter.Connection = conn;
                 });
@@ -923,11 +923,11 @@ namespace InventoryAdmin
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    addTab = mainForm.inventory1DataSet1.PacketView.Copy();
+                    data = mainForm.inventory1DataSet1.PacketView.Copy();
                 });
 
                 mainForm.Invoke((ThreadStart)delegate {
-                    thisForm.cmbPacket.DataSource = addTab;
+                    thisForm.cmbPacket.DataSource = data;
                 });
             }catch (Exception ex) { mainForm.BeginInvoke((ThreadStart)delegate { mainForm.infoMsg.Text = ex.GetBaseException().Message; }); }
         }
