@@ -83,12 +83,12 @@ namespace InventoryAdmin
             mainForm.Invoke(new ThreadStart(() => thisForm.dgvBox.DataSource = data));
 
             mainForm.BeginInvoke(new ThreadStart(() => mainForm.labTableAdapter.Connection = conn));
-            DataTable data2 = new DataTable();
-            // These BeginInvoke calls are queued in order on the UI thread. data2 is a captured
+            DataTable dataLab = new DataTable();
+            // These BeginInvoke calls are queued in order on the UI thread. dataLab is a captured
             // variable, so it is set before the later call binds it to cmbLab.
             mainForm.BeginInvoke(new ThreadStart(() => { try { mainForm.labTableAdapter.Fill(mainForm.inventory1DataSet1.lab); } catch (Exception ex) { mainForm.infoMsg.Text = ex.Message; } }));
-            mainForm.BeginInvoke(new ThreadStart(() => data2 = mainForm.inventory1DataSet1.lab.Copy()));
-            mainForm.BeginInvoke(new ThreadStart(() => thisForm.cmbLab.DataSource = data2));
+            mainForm.BeginInvoke(new ThreadStart(() => dataLab = mainForm.inventory1DataSet1.lab.Copy()));
+            mainForm.BeginInvoke(new ThreadStart(() => thisForm.cmbLab.DataSource = dataLab));
 
             loadAllCupboards();
 

@@ -142,14 +142,14 @@ namespace InventoryAdmin
             #region LabTable
 
             // BeginInvoke returns at once, but the delegates run on the UI thread in the order
-            // they are queued. So data2 is assigned by the delegate above before the combo box
+            // they are queued. So dataLab is assigned by the delegate above before the combo box
             // delegate reads it, because both closures share the variable.
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
                            {
                                mainForm.labTableAdapter.Connection = conn; //set adapter's connection
                            }));
-            DataTable data2 = new DataTable();
+            DataTable dataLab = new DataTable();
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
                            {
@@ -165,12 +165,12 @@ namespace InventoryAdmin
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
                            {
-                               data2 = mainForm.inventory1DataSet1.lab.Copy(); //assign data to a copy of the inventory1DataSet table
+                               dataLab = mainForm.inventory1DataSet1.lab.Copy(); //assign data to a copy of the inventory1DataSet table
                            }));
             mainForm.BeginInvoke(new ThreadStart(
                            delegate
                            {
-                               thisForm.cmbLab.DataSource = data2; //set the dialog's datasource to the data
+                               thisForm.cmbLab.DataSource = dataLab; //set the dialog's datasource to the data
                            }));
             #endregion
             // The grid chose its row before the lab list was reloaded, so the row is shown again

@@ -109,12 +109,12 @@ namespace InventoryAdmin
             }));
 
             // From here on, BeginInvoke only queues the work. The queued delegates still run in
-            // order on the UI thread, so data2 is assigned before it is bound to cmbLab.
+            // order on the UI thread, so dataLab is assigned before it is bound to cmbLab.
             mainForm.BeginInvoke(new ThreadStart(delegate () {
                 mainForm.labTableAdapter.Connection = conn;
             }));
 
-            DataTable data2 = new DataTable();
+            DataTable dataLab = new DataTable();
 
             mainForm.BeginInvoke(new ThreadStart(delegate () {
                 try
@@ -128,12 +128,12 @@ namespace InventoryAdmin
             }));
 
             mainForm.BeginInvoke(new ThreadStart(delegate () {
-                data2 = mainForm.inventory1DataSet1.lab.Copy();
+                dataLab = mainForm.inventory1DataSet1.lab.Copy();
             }));
 
             mainForm.BeginInvoke(new ThreadStart(delegate ()
             {
-                thisForm.cmbLab.DataSource = data2;
+                thisForm.cmbLab.DataSource = dataLab;
             }));
 
 
