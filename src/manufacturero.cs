@@ -79,7 +79,7 @@ namespace InventoryAdmin
             refreshManuf.Enabled = false;
             // The list is loaded on a worker task; listManufacturers re-enables this button when
             // its queued updates run.
-            Task dbTask = new Task(new Action(manufacturero.listManufacturers));
+            Task dbTask = new Task(listManufacturers);
             dbTask.Start();
         }
 
