@@ -361,7 +361,7 @@ namespace InventoryAdmin
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
