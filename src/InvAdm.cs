@@ -57,16 +57,6 @@ namespace InventoryAdmin
                     boxForm1.setConn(newConn);
                     packeto1.setConn(newConn);
                     manufacturero1.setConn(newConn);
-                    // The panels set an adapter's Connection through BeginInvoke, which from a
-                    // handler on this thread runs only after the Fill that follows it: so each
-                    // adapter is given the connection here first.
-                    itemsViewTableAdapter.Connection = newConn;
-                    labTableAdapter.Connection = newConn;
-                    BoxViewTableAdapter.Connection = newConn;
-                    CupboardViewTableAdapter.Connection = newConn;
-                    PacketViewTableAdapter.Connection = newConn;
-                    categoryTableAdapter.Connection = newConn;
-                    manufacturerTableAdapter.Connection = newConn;
                     infoMsg.Text = "Successfully connected!";
                 }));
                 if (conn != null)
